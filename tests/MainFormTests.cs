@@ -1,0 +1,63 @@
+using System.Drawing;
+using System.Windows.Forms;
+using TTR02U_21.Properties;
+using Xunit;
+
+namespace TTR02U_21.Tests {
+    /// <summary>
+    /// The main window's start and the connection settings dialog.
+    /// </summary>
+    public class MainFormTests {
+        [Fact]
+        public void ReopensWhereItWasClosed() {
+            Ui.Run(() => {
+                MainForm form = Ui.Main();
+                Assert.Equal(5, Ui.Get<TabControl>(form, "tabControl").TabCount);
+                form.Bounds = new Rectangle(40, 30, 900, 640);
+                form.Close();
+                MainForm again = Ui.Main();
+                Assert.Equal(new Rectangle(40, 30, 900, 640), again.Bounds);
+                again.Close(); });
+        }
+
+        [Fact]
+        public void ConnectionSettingsAreSavedAndShownAgain() {
+            Ui.Run(() => {
+                MainForm form = Ui.Main(addr: 12, mode: 0);
+                Ui.OnForm<MdbsForm>(f => {
+                    Assert.Equal("/dev/ttyS90", f.Get_Port());
+                    Assert.Equal(12, f.Get_Addr());
+                    Ui.Get<ComboBox>(f, "cmbMode").SelectedIndex = 1;
+                    Ui.Get<ComboBox>(f, "cmbSpeed").SelectedItem = "9600";
+                    Ui.Get<MaskedTextBox>(f, "mtbAddress").Text = "33";
+                    Ui.Get<Button>(f, "btYes").PerformClick(); });
+                Ui.Click(form, "miSetup");
+                Settings s = Settings.Default;
+                Assert.Equal(new object[] { "/dev/ttyS90", 9600, 33, 1 }, new object[] { s.MdbsPort, s.MdbsBode, s.MdbsAddr, s.MdbsMode });
+                Ui.OnForm<MdbsForm>(f => {
+                    Assert.Equal(new object[] { 9600, 33, 1 }, new object[] { f.Get_Bode(), f.Get_Addr(), f.Get_Mode() });
+                    Ui.Get<Button>(f, "btNo").PerformClick(); });
+                Ui.Click(form, "miSetup");
+                form.Close(); });
+        }
+
+        [Fact]
+        public void EmptyPortOrAddressZeroKeepsTheDialogOpen() {
+            Ui.Run(() => {
+                MainForm form = Ui.Main(port: "", addr: 7);
+                bool stayed = false;
+                Ui.OnForm<MdbsForm>(f => {
+                    Ui.Get<Button>(f, "btYes").PerformClick();
+                    bool emptyPort = f.Visible;
+                    Ui.Get<ComboBox>(f, "cmbPort").SelectedItem = "/dev/ttyS90";
+                    Ui.Get<MaskedTextBox>(f, "mtbAddress").Text = "0";
+                    Ui.Get<Button>(f, "btYes").PerformClick();
+                    stayed = emptyPort && f.Visible;
+                    Ui.Get<Button>(f, "btNo").PerformClick(); });
+                Ui.Click(form, "miSetup");
+                Assert.True(stayed);
+                Assert.Equal(new object[] { "", 7 }, new object[] { Settings.Default.MdbsPort, Settings.Default.MdbsAddr });
+                form.Close(); });
+        }
+    }
+}
