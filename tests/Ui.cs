@@ -101,3 +101,16 @@ namespace TTR02U_21.Tests {
 
     class StrongBox<T> { public T Value; }
 }
+
+namespace TTR02U_21.Tests {
+    static class Panel {
+        /// <summary>
+        /// A right-button press on the panel's label, then its context menu's "изменить".
+        /// </summary>
+        public static void Change(Control panel, string label) {
+            Control lb = Ui.Get<Control>(panel, label);
+            typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(lb, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+            (lb.ContextMenuStrip ?? panel.ContextMenuStrip).Items[0].PerformClick(); }
+    }
+}
