@@ -97,8 +97,7 @@ namespace TTR02U_21 {
             WriteRegisters(reg, new byte[] { (byte)(val >> 8), (byte)val }); }
 
         internal void WriteRegisters(int reg, byte[] bytes) {
-            if (Write(reg, bytes))
-                ReadBlocks(reg); }
+            Write(reg, bytes); }
 
         /// <summary>
         /// Writes the registers; an error shows a message and gives false.
@@ -135,17 +134,15 @@ namespace TTR02U_21 {
                 new Block { Reg = 41301, Size = SettCtrl.NBYTES, From_Bytes = settB.From_Bytes } }; }
 
         /// <summary>
-        /// Reads every block (reg 0) or the one holding reg. After the first error the blocks
-        /// left get From_Bytes(false) too, and one message says why.
+        /// Reads every block. After the first error the blocks left get From_Bytes(false) too,
+        /// and one message says why.
         /// </summary>
-        private void ReadBlocks(int reg) {
+        private void ReadBlocks() {
             MdbsClas link = Link();
             if (link == null)
                 return;
             string error = null;
             foreach (Block b in Blocks()) {
-                if (reg != 0 && (reg < b.Reg || reg >= b.Reg + b.Size / 2))
-                    continue;
                 byte[] bytes = new byte[b.Size];
                 if (error == null) {
                     try {
@@ -161,7 +158,7 @@ namespace TTR02U_21 {
         private void modlRead_Click(object sender, EventArgs e) {
             Busy = true;
             try {
-                ReadBlocks(0); }
+                ReadBlocks(); }
             finally {
                 Busy = false; }}
         #endregion
