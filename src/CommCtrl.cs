@@ -146,7 +146,7 @@ namespace TTR02U_21 {
             for (int i = 0; i < (NBYTES - 8) / 2; i++) {
                 int? d = dataTable.Rows[0][i] as int?;
                 if (!d.HasValue) {
-                    d = CommForm.DefaultValue(40601 + i); }
+                    d = CommForm.DefaultValue(40603 + i); }
                 a[2 * i] = (Byte)(d >> 8);
                 a[2 * i + 1] = (Byte)(d);  }
             return a; }
