@@ -41,18 +41,15 @@ namespace TTR02U_21
             groupBox1.Location = new System.Drawing.Point(12, 15);
             groupBox1.Name = "gb";
             groupBox1.Size = new System.Drawing.Size(282, 177);
-            groupBox1.TabIndex = 17;
+            groupBox1.TabIndex = 0;
             groupBox1.TabStop = false;
             groupBox1.Text = "Текст модуля";
             // 
             // tbText
             // 
-            // MaxLength counts characters; code page 1251 stores one byte per character, so 80
-            // characters fill the 80-byte text field of the module.
             this.tbText.BackColor = System.Drawing.Color.WhiteSmoke;
             this.tbText.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.tbText.Location = new System.Drawing.Point(6, 19);
-            this.tbText.MaxLength = 80;
             this.tbText.Multiline = true;
             this.tbText.Name = "tbText";
             this.tbText.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
