@@ -72,7 +72,7 @@ namespace TTR02U_21.Tests {
         /// Once a visible form of type T opens (a modal dialog's own loop runs the timer), act
         /// gets it; act must close it.
         /// </summary>
-        public static void OnForm<T>(Action<T> act) where T : Form {
+        public static System.Windows.Forms.Timer OnForm<T>(Action<T> act) where T : Form {
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             t.Tick += (s, e) => {
                 foreach (Form f in Application.OpenForms)
@@ -80,7 +80,8 @@ namespace TTR02U_21.Tests {
                         t.Stop();
                         act((T)f);
                         return; }};
-            t.Start(); }
+            t.Start();
+            return t; }
 
         /// <summary>
         /// Closes the next message box; the returned box gets its text.
