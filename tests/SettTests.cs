@@ -11,7 +11,7 @@ namespace TTR02U_21.Tests {
         /// <summary>
         /// The stand-in's holding blocks read straight, for checks and to restore them.
         /// </summary>
-        static byte[] Block(int reg, int size) {
+        internal static byte[] Block(int reg, int size) {
             using (MdbsClas m = new MdbsClas("/dev/ttyS90", 115200, 1, 247, 0, 1, false))
                 return m.ReadRegisters(reg, size / 2); }
 
@@ -21,7 +21,7 @@ namespace TTR02U_21.Tests {
         /// <summary>
         /// Runs body and puts the stand-in's blocks back as they were (times aside).
         /// </summary>
-        static void Restoring(Action body) {
+        internal static void Restoring(Action body) {
             byte[][] saved = Regs.Select((r, i) => Block(r, Sizes[i])).ToArray();
             try { body(); }
             finally {
@@ -33,7 +33,7 @@ namespace TTR02U_21.Tests {
             Control p = Ui.Get<Control>(sett, panel);
             return p.Parent.Controls.GetChildIndex(p) == 0; }
 
-        static void Answer(bool yes) {
+        internal static void Answer(bool yes) {
             Ui.OnForm<AsknForm>(f => Ui.Get<Button>(f, yes ? "btYes" : "btNo").PerformClick()); }
 
         [Fact]
