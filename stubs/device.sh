@@ -1,10 +1,11 @@
 #!/bin/bash
 # Stand-in for the controller module and its serial adapter, for tests and manual runs:
 #   bash stubs/device.sh CMD [ARGS...]
-# Builds stubs/bin (ModuleStub.exe, libptyline.so) if needed, joins /dev/ttyS90 to
+# Builds stubs/bin (ModuleStub.exe, libptyline.so, libgdipclip.so) if needed, joins /dev/ttyS90 to
 # /tmp/ttyS90.module with socat, runs the stand-in module on the latter (DEVICE_ADDR,
-# DEVICE_MODE -> --addr, --mode), runs CMD with LD_PRELOAD=libptyline.so MONO_IOMAP=all
-# and STUB_EXE exported, then stops the stand-in and socat and exits with CMD's code.
+# DEVICE_MODE -> --addr, --mode), runs CMD with LD_PRELOAD=libptyline.so MONO_IOMAP=all,
+# MONO_CONFIG (libgdipclip.so for printing, see gdipclip.c) and STUB_EXE exported, then stops
+# the stand-in and socat and exits with CMD's code.
 set -u
 here=$(cd "$(dirname "$0")" && pwd)
 bin=$here/bin
@@ -13,6 +14,9 @@ mkdir -p "$bin"
 	mcs -out:"$bin/ModuleStub.exe" "$here/ModuleStub.cs" || exit 1
 [ "$bin/libptyline.so" -nt "$here/ptyline.c" ] ||
 	gcc -shared -fPIC -o "$bin/libptyline.so" "$here/ptyline.c" -ldl || exit 1
+[ "$bin/libgdipclip.so" -nt "$here/gdipclip.c" ] ||
+	gcc -shared -fPIC -o "$bin/libgdipclip.so" "$here/gdipclip.c" -l:libgdiplus.so.0 -ldl || exit 1
+sed "s#target=\"libgdiplus.so.0\"#target=\"$bin/libgdipclip.so\"#" /etc/mono/config > "$bin/mono.config"
 command -v socat >/dev/null || apt-get install -y socat >/dev/null || exit 1
 
 socat_pid= stub_pid=
@@ -45,6 +49,6 @@ for _ in $(seq 200); do
 	sleep 0.05
 done
 
-export STUB_EXE=$bin/ModuleStub.exe LD_PRELOAD=$bin/libptyline.so MONO_IOMAP=all
+export STUB_EXE=$bin/ModuleStub.exe LD_PRELOAD=$bin/libptyline.so MONO_IOMAP=all MONO_CONFIG=$bin/mono.config
 "$@"
 exit $?

@@ -69,14 +69,14 @@ namespace TTR02U_21.Tests {
             return Get<Control>(o, label).Text; }
 
         /// <summary>
-        /// Once a visible form of type T opens (a modal dialog's own loop runs the timer), act
-        /// gets it; act must close it.
+        /// Once a visible form of type T (and of the class named typeName, if given) opens (a
+        /// modal dialog's own loop runs the timer), act gets it; act must close it.
         /// </summary>
-        public static System.Windows.Forms.Timer OnForm<T>(Action<T> act) where T : Form {
+        public static System.Windows.Forms.Timer OnForm<T>(Action<T> act, string typeName = null) where T : Form {
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             t.Tick += (s, e) => {
                 foreach (Form f in Application.OpenForms)
-                    if (f is T && f.Visible) {
+                    if (f is T && f.Visible && (typeName == null || f.GetType().Name == typeName)) {
                         t.Stop();
                         act((T)f);
                         return; }};
@@ -88,15 +88,9 @@ namespace TTR02U_21.Tests {
         /// </summary>
         public static StrongBox<string> OnMessage() {
             StrongBox<string> text = new StrongBox<string>();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) => {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible) {
-                        t.Stop();
-                        text.Value = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                        f.Close();
-                        return; }};
-            t.Start();
+            OnForm<Form>(f => {
+                text.Value = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                f.Close(); }, "MessageBoxForm");
             return text; }
     }
 
