@@ -96,13 +96,10 @@ namespace TTR02U_21 {
         internal void WriteRegister(int reg, int val) {
             WriteRegisters(reg, new byte[] { (byte)(val >> 8), (byte)val }); }
 
-        internal void WriteRegisters(int reg, byte[] bytes) {
-            Write(reg, bytes); }
-
         /// <summary>
         /// Writes the registers; an error shows a message and gives false.
         /// </summary>
-        private bool Write(int reg, byte[] bytes) {
+        internal bool WriteRegisters(int reg, byte[] bytes) {
             Busy = true;
             try {
                 MdbsClas link = Link();
@@ -174,7 +171,7 @@ namespace TTR02U_21 {
             WriteDefaults(settB, 41301, 11); }
 
         /// <summary>
-        /// The defaults of the system's current configuration (1 while none was read, as
+        /// The defaults of the system's configuration (1 where the panel has none, as
         /// SettCtrl.GetBytes takes it); system 11 (B) gets the alarm sensor T6.
         /// </summary>
         private void WriteDefaults(SettCtrl sett, int reg, int syst) {
@@ -185,8 +182,8 @@ namespace TTR02U_21 {
         private void modlWrite_Click(object sender, EventArgs e) {
             if (!Ask("Записать все параметры в модуль?"))
                 return;
-            if (Write(40603, commCtrl.GetBytes()) && Write(40801, sensCtrl.GetBytes()) &&
-                Write(41101, settA.GetBytes()) && Write(41301, settB.GetBytes()))
+            if (WriteRegisters(40603, commCtrl.GetBytes()) && WriteRegisters(40801, sensCtrl.GetBytes()) &&
+                WriteRegisters(41101, settA.GetBytes()) && WriteRegisters(41301, settB.GetBytes()))
                 modlRead_Click(sender, e); }
         #endregion
 

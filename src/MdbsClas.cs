@@ -52,8 +52,8 @@ namespace TTR02U_21 {
             Exchange(pdu.ToArray()); }
 
         /// <summary>
-        /// Reads records rec, rec-1, ... (count of them, each len registers) of file, reference
-        /// type 6, in one request. Returns the records' data in that order.
+        /// Reads the records recs (each len registers) of file, reference type 6, in one request,
+        /// and gives their data in that order.
         /// </summary>
         public byte[][] ReadFileRecords(int file, int[] recs, int len) {
             List<byte> pdu = new List<byte> { (byte)MdbsFunc.READ_FILE_RECORDS, (byte)(7 * recs.Length) };
