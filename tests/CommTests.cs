@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using System.Runtime.CompilerServices;
 using Xunit;
 
 namespace TTR02U_21.Tests {
@@ -29,13 +30,13 @@ namespace TTR02U_21.Tests {
                 Ui.OnForm<CommForm>(f => {
                     Ui.Get<Button>(f, "btDown").PerformClick();   // 40604: down raises the code
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
-                Panel.Change(comm, "lbBode");
+                Ui.Change(comm, "lbBode");
                 Ui.Click(form, "miModlRead");
                 Assert.Equal("19200", Ui.Text(comm, "lbBode"));
                 Ui.OnForm<CommForm>(f => {
                     Ui.Get<Button>(f, "btUp").PerformClick();
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
-                Panel.Change(comm, "lbBode");
+                Ui.Change(comm, "lbBode");
                 form.Close(); });
         }
 

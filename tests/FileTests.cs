@@ -2,6 +2,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Runtime.CompilerServices;
 using Xunit;
 
 namespace TTR02U_21.Tests {

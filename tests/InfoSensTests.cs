@@ -38,13 +38,13 @@ namespace TTR02U_21.Tests {
                     Assert.Equal("Котельная №1", f.UserText);
                     f.UserText = text;
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
-                Panel.Change(info, "lbText");
+                Ui.Change(info, "lbText");
                 Ui.Click(form, "miModlRead");
                 Assert.Equal(text.Substring(0, 80), Ui.Text(info, "lbText"));
                 Ui.OnForm<TextForm>(f => {
                     f.UserText = "Котельная №1";
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
-                Panel.Change(info, "lbText");
+                Ui.Change(info, "lbText");
                 form.Close(); });
         }
 
@@ -58,11 +58,11 @@ namespace TTR02U_21.Tests {
                     Assert.Equal(0x05, f.Val);
                     Ui.Get<Button>(f, "btUp").PerformClick();
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
-                Panel.Change(sens, "lbDin2");
+                Ui.Change(sens, "lbDin2");
                 Ui.OnForm<SensForm>(f => {
                     Ui.Get<Button>(f, "btUp").PerformClick();
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
-                Panel.Change(sens, "lbZer2");
+                Ui.Change(sens, "lbZer2");
                 Ui.Click(form, "miModlRead");
                 Assert.Equal(new[] { "ЗАМЫК", "ЗАМЫК", "ЗАМЫК", "РАЗМЫК", "РАЗМЫК", "РАЗМЫК" }, Dinp(sens));
                 Assert.Equal("+0.6", Ui.Text(sens, "lbZer2"));
@@ -70,7 +70,7 @@ namespace TTR02U_21.Tests {
                     Ui.OnForm<SensForm>(f => {
                         Ui.Get<Button>(f, "btDown").PerformClick();
                         Ui.Get<Button>(f, "btYes").PerformClick(); });
-                    Panel.Change(sens, lb); }
+                    Ui.Change(sens, lb); }
                 form.Close(); });
         }
 
@@ -84,11 +84,11 @@ namespace TTR02U_21.Tests {
                 Ui.OnForm<TextForm>(f => {
                     f.UserText = "другой";
                     Ui.Get<Button>(f, "btNo").PerformClick(); });
-                Panel.Change(info, "lbText");
+                Ui.Change(info, "lbText");
                 Ui.OnForm<SensForm>(f => {
                     Ui.Get<Button>(f, "btUp").PerformClick();
                     Ui.Get<Button>(f, "btNo").PerformClick(); });
-                Panel.Change(sens, "lbTypT");
+                Ui.Change(sens, "lbTypT");
                 Ui.Click(form, "miModlRead");
                 Assert.Equal("Котельная №1", Ui.Text(info, "lbText").TrimEnd('\0'));
                 Assert.Equal("Pt1000", Ui.Text(sens, "lbTypT"));

@@ -60,12 +60,12 @@ namespace TTR02U_21.Tests {
                     for (int i = 0; i < 5; i++)
                         Ui.Get<Button>(f, "btDown").PerformClick();   // stops at the minimum, 2
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
-                Panel.Change(a, "l1Kupr");
+                Ui.Change(a, "l1Kupr");
                 Ui.OnForm<SettForm>(f => {
                     Assert.Equal(60, f.Val);
                     Ui.Get<Button>(f, "btUp").PerformClick();
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
-                Panel.Change(b, "l2Tupr");
+                Ui.Change(b, "l2Tupr");
                 Ui.Click(form, "miModlRead");
                 Assert.Equal(new[] { "0.2", "61", "10" }, new[] { Ui.Text(a, "l1Kupr"), Ui.Text(b, "l2Tupr"), Ui.Text(a, "l1Tupr") });
                 Assert.Equal(2, BELE.be2i16(Block(41101, SettCtrl.NBYTES), 8));

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -92,19 +93,13 @@ namespace TTR02U_21.Tests {
                 text.Value = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 f.Close(); }, "MessageBoxForm");
             return text; }
-    }
 
-    class StrongBox<T> { public T Value; }
-}
-
-namespace TTR02U_21.Tests {
-    static class Panel {
         /// <summary>
         /// A right-button press on the panel's label, then its context menu's "изменить".
         /// </summary>
         public static void Change(Control panel, string label) {
-            Control lb = Ui.Get<Control>(panel, label);
-            typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+            Control lb = Get<Control>(panel, label);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(lb, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
             (lb.ContextMenuStrip ?? panel.ContextMenuStrip).Items[0].PerformClick(); }
     }
