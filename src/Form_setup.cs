@@ -9,24 +9,15 @@ namespace TTR02U_21
     public partial class MdbsForm : Form
     {
         /// <summary>
-        /// Set only by the confirm button, so closing by cancel, Escape or the window box skips
-        /// validation and always closes.
+        /// Only the confirm button closes with DialogResult.Yes (set before FormClosing under
+        /// .NET and Mono alike), so closing by cancel, Escape or the window box skips validation
+        /// and always closes.
         /// </summary>
-        private bool DoValidate;
-
-        private void btYes_Click(object sender, EventArgs e)
-        {
-            DoValidate = true;
-        }
-
         private void MdbsForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             bool validate = true;
-            if (DoValidate)
+            if (DialogResult == DialogResult.Yes)
             {
-                // Cleared before checking so a cancelled confirmation does not make a later plain
-                // close validate too.
-                DoValidate = false;
                 // Every check runs without stopping at the first failure, so each label's
                 // valid/invalid icon is refreshed.
                 if (!Is_PortName_Valid(Get_Port()))

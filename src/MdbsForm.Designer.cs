@@ -238,7 +238,6 @@ namespace TTR02U_21
             this.btYes.Text = "Да";
             this.btYes.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btYes.UseVisualStyleBackColor = false;
-            this.btYes.Click += new System.EventHandler(this.btYes_Click);
             // 
             // MdbsForm
             // 

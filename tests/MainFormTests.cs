@@ -45,17 +45,22 @@ namespace TTR02U_21.Tests {
         public void EmptyPortOrAddressZeroKeepsTheDialogOpen() {
             Ui.Run(() => {
                 MainForm form = Ui.Main(port: "", addr: 7);
-                bool stayed = false;
-                Ui.OnForm<MdbsForm>(f => {
-                    Ui.Get<Button>(f, "btYes").PerformClick();
-                    bool emptyPort = f.Visible;
-                    Ui.Get<ComboBox>(f, "cmbPort").SelectedItem = "/dev/ttyS90";
-                    Ui.Get<MaskedTextBox>(f, "mtbAddress").Text = "0";
-                    Ui.Get<Button>(f, "btYes").PerformClick();
-                    stayed = emptyPort && f.Visible;
-                    Ui.Get<Button>(f, "btNo").PerformClick(); });
-                Ui.Click(form, "miSetup");
-                Assert.True(stayed);
+                foreach (string port in new[] { "", "/dev/ttyS90" }) {
+                    // A fresh dialog a case, "Да" pressed once: the empty port, then address 0. A
+                    // dialog still open when its loop runs again is found and closed with "Нет".
+                    bool stayed = false;
+                    Timer again = null;
+                    Ui.OnForm<MdbsForm>(f => {
+                        if (port != "") {
+                            Ui.Get<ComboBox>(f, "cmbPort").SelectedItem = port;
+                            Ui.Get<MaskedTextBox>(f, "mtbAddress").Text = "0"; }
+                        Ui.Get<Button>(f, "btYes").PerformClick();
+                        again = Ui.OnForm<MdbsForm>(g => {
+                            stayed = true;
+                            Ui.Get<Button>(g, "btNo").PerformClick(); }); });
+                    Ui.Click(form, "miSetup");
+                    again.Stop();
+                    Assert.True(stayed, port); }
                 Assert.Equal(new object[] { "", 7 }, new object[] { Settings.Default.MdbsPort, Settings.Default.MdbsAddr });
                 form.Close(); });
         }
