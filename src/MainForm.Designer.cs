@@ -250,6 +250,7 @@ namespace TTR02U_21 {
             // 
             // infoCtrl
             // 
+            this.infoCtrl.AutoSize = true;
             this.infoCtrl.Location = new System.Drawing.Point(3, 3);
             this.infoCtrl.Name = "infoCtrl";
             this.infoCtrl.Size = new System.Drawing.Size(279, 398);
@@ -264,6 +265,7 @@ namespace TTR02U_21 {
             // 
             // sensCtrl
             // 
+            this.sensCtrl.AutoSize = true;
             this.sensCtrl.Location = new System.Drawing.Point(288, 110);
             this.sensCtrl.Name = "sensCtrl";
             this.sensCtrl.Size = new System.Drawing.Size(700, 420);
@@ -271,6 +273,7 @@ namespace TTR02U_21 {
             // 
             // settA
             // 
+            this.settA.Dock = System.Windows.Forms.DockStyle.Fill;
             this.settA.Location = new System.Drawing.Point(3, 3);
             this.settA.Name = "settA";
             this.settA.Size = new System.Drawing.Size(992, 515);
@@ -278,6 +281,7 @@ namespace TTR02U_21 {
             // 
             // settB
             // 
+            this.settB.Dock = System.Windows.Forms.DockStyle.Fill;
             this.settB.Location = new System.Drawing.Point(3, 3);
             this.settB.Name = "settB";
             this.settB.Size = new System.Drawing.Size(992, 515);
@@ -285,6 +289,7 @@ namespace TTR02U_21 {
             // 
             // currCtrl
             // 
+            this.currCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.currCtrl.Location = new System.Drawing.Point(3, 28);
             this.currCtrl.Name = "currCtrl";
             this.currCtrl.Size = new System.Drawing.Size(912, 508);

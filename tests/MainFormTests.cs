@@ -64,5 +64,31 @@ namespace TTR02U_21.Tests {
                 Assert.Equal(new object[] { "", 7 }, new object[] { Settings.Default.MdbsPort, Settings.Default.MdbsAddr });
                 form.Close(); });
         }
+
+        [Fact]
+        public void EachTabShowsEveryControlOfItsPanels() {
+            Ui.Run(() => {
+                Settings.Default.MainWidth = 0;
+                Settings.Default.MainMax = false;
+                MainForm form = Ui.Main();
+                foreach (TabPage page in Ui.Get<TabControl>(form, "tabControl").TabPages)
+                    foreach (Control c in page.Controls)
+                        Inside(c);
+                form.Close(); });
+        }
+
+        /// <summary>
+        /// The control and all below it lie inside their parents, but on a side where an anchor on
+        /// both ends ties the control to its parent's size.
+        /// </summary>
+        static void Inside(Control c) {
+            Size room = c.Parent.ClientSize;
+            bool wide = (c.Anchor & (AnchorStyles.Left | AnchorStyles.Right)) == (AnchorStyles.Left | AnchorStyles.Right);
+            bool high = (c.Anchor & (AnchorStyles.Top | AnchorStyles.Bottom)) == (AnchorStyles.Top | AnchorStyles.Bottom);
+            Assert.True(c.Left >= 0 && c.Top >= 0 && (wide || c.Right <= room.Width) && (high || c.Bottom <= room.Height),
+                c.Parent.Name + "." + c.Name + " " + c.Bounds + " in " + room);
+            foreach (Control k in c.Controls)
+                Inside(k);
+        }
     }
 }
