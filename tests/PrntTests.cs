@@ -88,8 +88,10 @@ namespace TTR02U_21.Tests {
                 foreach (string line in new[] { "МОДУЛЯ TTR-02A №123456", "Котельная №1", "Система A \"CO\"", "Расшифровка режимов:" })
                     Assert.Contains(line, text);
                 Assert.Equal(72, Regex.Matches(text, @"\d\d-\d\d-\d{4} \d\d:00 ").Count);
-                string newest = DateTime.Now.AddHours(-1).ToString("dd-MM-yyyy HH:00 ");
-                Assert.Matches(newest + @"\S+ 57 56 -5 75 44 60 0 ""СО"" АВТK", text);
+                // The stand-in's outdoor temperature T2 follows the hour; the set point is 52 - T2.
+                DateTime newest = DateTime.Now.AddHours(-1);
+                int t2 = -3 + (int)Math.Round(4 * Math.Sin((newest.Hour - 9) * Math.PI / 12));
+                Assert.Matches(newest.ToString("dd-MM-yyyy HH:00 ") + $@"\S+ {52 - t2} {51 - t2} {t2} 75 {39 - t2} 60 0 ""СО"" АВТK", text);
                 form.Close(); });
         }
 
@@ -109,7 +111,7 @@ namespace TTR02U_21.Tests {
                 string text = Text(pdf);
                 foreach (string line in new[] { "TTR-02A №123456", "Система B \"ГВ\"", "TB T5 T2 T3 T6" })
                     Assert.Contains(line, text);
-                Assert.Contains(DateTime.Now.AddHours(-1).ToString("dd ") + "дек", text);
+                Assert.Contains(DateTime.Now.AddHours(-1).ToString("dd ") + DTime.FromMonth(DateTime.Now.AddHours(-1).Month), text);
                 Assert.InRange(LongestGap(whole, Color.Tomato), 0, 6);      // T3, one line
                 Assert.InRange(LongestGap(Picture(pdf), Color.Tomato), 15, 40);
                 form.Close(); });
