@@ -97,9 +97,10 @@ namespace TTR02U_21 {
             WriteRegisters(reg, new byte[] { (byte)(val >> 8), (byte)val }); }
 
         /// <summary>
-        /// Writes the registers; an error shows a message and gives false.
+        /// Writes the registers, then reads the module again unless reread is false, so the
+        /// panels show the values written; an error shows a message and gives false.
         /// </summary>
-        internal bool WriteRegisters(int reg, byte[] bytes) {
+        internal bool WriteRegisters(int reg, byte[] bytes, bool reread = true) {
             Busy = true;
             try {
                 MdbsClas link = Link();
@@ -107,6 +108,8 @@ namespace TTR02U_21 {
                     return false;
                 link.WriteRegisters(reg, bytes);
                 Status("Записано: " + reg);
+                if (reread)
+                    ReadBlocks();
                 return true; }
             catch (Exception ex) {
                 Status("Ошибка записи");
@@ -182,8 +185,8 @@ namespace TTR02U_21 {
         private void modlWrite_Click(object sender, EventArgs e) {
             if (!Ask("Записать все параметры в модуль?"))
                 return;
-            if (WriteRegisters(40603, commCtrl.GetBytes()) && WriteRegisters(40801, sensCtrl.GetBytes()) &&
-                WriteRegisters(41101, settA.GetBytes()) && WriteRegisters(41301, settB.GetBytes()))
+            if (WriteRegisters(40603, commCtrl.GetBytes(), false) && WriteRegisters(40801, sensCtrl.GetBytes(), false) &&
+                WriteRegisters(41101, settA.GetBytes(), false) && WriteRegisters(41301, settB.GetBytes(), false))
                 modlRead_Click(sender, e); }
         #endregion
 

@@ -22,7 +22,7 @@ namespace TTR02U_21.Tests {
         }
 
         [Fact]
-        public void ChangeWritesTheValueAndAReReadShowsIt() {
+        public void ChangeWritesTheValueAndThePanelShowsIt() {
             Ui.Run(() => {
                 MainForm form = Ui.Main();
                 CommCtrl comm = Ui.Get<CommCtrl>(form, "commCtrl");
@@ -31,7 +31,6 @@ namespace TTR02U_21.Tests {
                     Ui.Get<Button>(f, "btDown").PerformClick();   // 40604: down raises the code
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
                 Ui.Change(comm, "lbBode");
-                Ui.Click(form, "miModlRead");
                 Assert.Equal("19200", Ui.Text(comm, "lbBode"));
                 Ui.OnForm<CommForm>(f => {
                     Ui.Get<Button>(f, "btUp").PerformClick();

@@ -39,7 +39,6 @@ namespace TTR02U_21.Tests {
                     f.UserText = text;
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
                 Ui.Change(info, "lbText");
-                Ui.Click(form, "miModlRead");
                 Assert.Equal(text.Substring(0, 80), Ui.Text(info, "lbText"));
                 Ui.OnForm<TextForm>(f => {
                     f.UserText = "Котельная №1";
@@ -63,7 +62,6 @@ namespace TTR02U_21.Tests {
                     Ui.Get<Button>(f, "btUp").PerformClick();
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
                 Ui.Change(sens, "lbZer2");
-                Ui.Click(form, "miModlRead");
                 Assert.Equal(new[] { "ЗАМЫК", "ЗАМЫК", "ЗАМЫК", "РАЗМЫК", "РАЗМЫК", "РАЗМЫК" }, Dinp(sens));
                 Assert.Equal("+0.6", Ui.Text(sens, "lbZer2"));
                 foreach (string lb in new[] { "lbDin2", "lbZer2" }) {

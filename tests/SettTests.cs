@@ -15,6 +15,13 @@ namespace TTR02U_21.Tests {
             using (MdbsClas m = new MdbsClas("/dev/ttyS90", 115200, 1, 247, 0, 1, false))
                 return m.ReadRegisters(reg, size / 2); }
 
+        /// <summary>
+        /// Changes one of the stand-in's registers behind the panels.
+        /// </summary>
+        internal static void Put(int reg, int val) {
+            using (MdbsClas m = new MdbsClas("/dev/ttyS90", 115200, 1, 247, 0, 1, false))
+                m.WriteRegisters(reg, new byte[] { (byte)(val >> 8), (byte)val }); }
+
         static readonly int[] Regs = { 40601, 40801, 41101, 41301 };
         static readonly int[] Sizes = { CommCtrl.NBYTES, SensCtrl.NBYTES, SettCtrl.NBYTES, SettCtrl.NBYTES };
 
@@ -66,7 +73,6 @@ namespace TTR02U_21.Tests {
                     Ui.Get<Button>(f, "btUp").PerformClick();
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
                 Ui.Change(b, "l2Tupr");
-                Ui.Click(form, "miModlRead");
                 Assert.Equal(new[] { "0.2", "61", "10" }, new[] { Ui.Text(a, "l1Kupr"), Ui.Text(b, "l2Tupr"), Ui.Text(a, "l1Tupr") });
                 Assert.Equal(2, BELE.be2i16(Block(41101, SettCtrl.NBYTES), 8));
                 Assert.Equal(61, BELE.be2i16(Block(41301, SettCtrl.NBYTES), 12));
@@ -87,6 +93,7 @@ namespace TTR02U_21.Tests {
                 byte[] block = Block(41301, SettCtrl.NBYTES);
                 Assert.Equal(SettForm.DefaultBytes(2, 11).Skip(4), block.Skip(4));
                 Assert.Equal(6, block[33]);
+                Assert.Equal(SettCtrl.NTavToString(6), Ui.Text(Ui.Get<SettCtrl>(form, "settB"), "l2NTav"));
                 form.Close(); }));
         }
 
@@ -95,8 +102,8 @@ namespace TTR02U_21.Tests {
             Restoring(() => Ui.Run(() => {
                 MainForm form = Ui.Main();
                 Ui.Click(form, "miModlRead");
-                form.WriteRegister(41105, 7);
-                form.WriteRegister(40808, 1);
+                Put(41105, 7);
+                Put(40808, 1);
                 Answer(false);
                 Ui.Click(form, "miModlWrite");
                 Assert.Equal(7, BELE.be2i16(Block(41101, SettCtrl.NBYTES), 8));
