@@ -9,17 +9,23 @@ namespace TTR02U_21.Tests {
     /// </summary>
     public class SettTests {
         /// <summary>
+        /// A link of the tests' own with the stand-in, past the main window's.
+        /// </summary>
+        static MdbsClas Link() {
+            return new MdbsClas("/dev/ttyS90", 115200, 1, 247, 0, 1, false); }
+
+        /// <summary>
         /// The stand-in's holding blocks read straight, for checks and to restore them.
         /// </summary>
         internal static byte[] Block(int reg, int size) {
-            using (MdbsClas m = new MdbsClas("/dev/ttyS90", 115200, 1, 247, 0, 1, false))
+            using (MdbsClas m = Link())
                 return m.ReadRegisters(reg, size / 2); }
 
         /// <summary>
         /// Changes one of the stand-in's registers behind the panels.
         /// </summary>
         internal static void Put(int reg, int val) {
-            using (MdbsClas m = new MdbsClas("/dev/ttyS90", 115200, 1, 247, 0, 1, false))
+            using (MdbsClas m = Link())
                 m.WriteRegisters(reg, new byte[] { (byte)(val >> 8), (byte)val }); }
 
         static readonly int[] Regs = { 40601, 40801, 41101, 41301 };
@@ -32,7 +38,7 @@ namespace TTR02U_21.Tests {
             byte[][] saved = Regs.Select((r, i) => Block(r, Sizes[i])).ToArray();
             try { body(); }
             finally {
-                using (MdbsClas m = new MdbsClas("/dev/ttyS90", 115200, 1, 247, 0, 1, false))
+                using (MdbsClas m = Link())
                     for (int i = 0; i < Regs.Length; i++)
                         m.WriteRegisters(Regs[i] + 2, saved[i].Skip(4).ToArray()); }}
 
