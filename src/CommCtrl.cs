@@ -136,7 +136,8 @@ namespace TTR02U_21 {
             int? val = dataTable.Rows[0][colName] as int?;
             CommForm cf = new CommForm(tag, val.HasValue ? val.Value : CommForm.DefaultValue(tag));
             if (DialogResult.Yes == cf.ShowDialog()) {
-                mainForm.WriteRegister(tag, cf.Val); }}
+                mainForm.WriteRegister(tag, cf.Val); }
+            cf.Dispose(); }
 
         internal Byte[] GetBytes() {
             // With NBYTES 12 this builds 4 bytes from columns 0 and 1 (Addr, Bode) as big-endian

@@ -298,6 +298,8 @@ namespace TTR02U_21
             {
                 // Температуры и давление
                 lbTsB.Visible = fnTsB.Visible = fnT5B.Visible = fnT2B.Visible = fnT3B.Visible = fnT6B.Visible = true;
+                lbT5B.Visible = lbT2B.Visible = lbT3B.Visible = lbT6B.Visible = true;
+                lbT5CB.Visible = lbT2CB.Visible = lbT3CB.Visible = lbT6CB.Visible = true;
                 
                 // Выключатели
                 lbWKСB.Visible = lbTRMB.Visible = lbSNSB.Visible = lbLIMB.Visible = lbLOWB.Visible = lbOFFB.Visible = lbOGRB.Visible = true;

@@ -394,7 +394,6 @@ namespace TTR02U_21
             this.tsMenuItem});
 			this.context.Name = "contextMenu";
 			this.context.Size = new System.Drawing.Size(192, 48);
-			this.context.Click += new System.EventHandler(this.tsMenuItem_Click);
 			// 
 			// tsMenuItem
 			// 
@@ -887,6 +886,7 @@ namespace TTR02U_21
 					// From_DataTable can clear the current table without losing them.
 					From_DataTable(trange);
 				}
+				form.Dispose();
 			}
 		}
 
@@ -900,7 +900,7 @@ namespace TTR02U_21
 			excel.OpenExcel();
 			object sheet = excel.OpenNewWorkSheet() ;
 			// Without a new sheet nothing is written.
-			if (sheet == null) return false;
+			if (sheet == null) { excel.CloseExcel(); return false; }
 
 			try
 			{

@@ -175,6 +175,7 @@ namespace TTR02U_21
 							Array.Copy(bbb, bb, Math.Min(bbb.Length, bb.Length));
 							mainForm.WriteRegisters(i, bb);
 						}
+						tf.Dispose();
 						break;
 					}
 			}

@@ -69,7 +69,8 @@ namespace TTR02U_21 {
                 s.MdbsStop = form.Get_Stop();
                 s.Save();
                 PortOpen = form.Get_PortState();
-                CloseLink(); }}
+                CloseLink(); }
+            form.Dispose(); }
 
         private void CloseLink() {
             if (Mdbs != null)
@@ -165,7 +166,8 @@ namespace TTR02U_21 {
 
         #region Запись параметров
         private bool Ask(string question) {
-            return DialogResult.Yes == new AsknForm(question).ShowDialog(this); }
+            using (AsknForm form = new AsknForm(question))
+                return DialogResult.Yes == form.ShowDialog(this); }
 
         private void defsA_Click(object sender, EventArgs e) {
             WriteDefaults(settA, 41101, 10); }

@@ -457,6 +457,7 @@ namespace TTR02U_21
                 // are until the next read refills them through From_Bytes.
                 mainForm.WriteRegister(indx, frm.Val);
             }
+            frm.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -385,6 +385,7 @@ namespace TTR02U_21
                     regNo = regNo + 200;
                 mainForm.WriteRegister(regNo, ff.Val);
             }
+            ff.Dispose();
 
         }
 

@@ -4382,6 +4382,7 @@ namespace TTR02U_21
             // 
             this.l5PavL.BackColor = System.Drawing.Color.WhiteSmoke;
             this.l5PavL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.l5PavL.ContextMenuStrip = this.context;
             this.l5PavL.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Bold);
             this.l5PavL.Location = new System.Drawing.Point(147, 33);
             this.l5PavL.Name = "l5PavL";
@@ -4415,6 +4416,7 @@ namespace TTR02U_21
             // 
             this.l5PavH.BackColor = System.Drawing.Color.WhiteSmoke;
             this.l5PavH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.l5PavH.ContextMenuStrip = this.context;
             this.l5PavH.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Bold);
             this.l5PavH.Location = new System.Drawing.Point(147, 66);
             this.l5PavH.Name = "l5PavH";

@@ -71,6 +71,12 @@ namespace TTR02U_21.Tests {
                 Assert.Equal("??", Ui.Text(curr, "lbConf"));
                 Assert.False(Ui.Get<Control>(curr, "lbTsA").Visible);
                 Assert.True(Ui.Get<Control>(curr, "lbTsB").Visible);
+                form.WriteRegister(41303, 5);
+                Ui.Click(form, "btCurrRead");
+                form.WriteRegister(41303, 1);
+                Ui.Click(form, "btCurrRead");
+                form.WriteRegister(41303, 2);
+                Assert.True(Ui.Get<Control>(curr, "lbT5B").Visible && Ui.Get<Control>(curr, "lbT5CB").Visible);
                 Ui.Click(form, "btCurrRead");
                 string time = Ui.Text(curr, "lbTime");
                 Ui.OnForm<MdbsForm>(f => {

@@ -22,8 +22,7 @@ namespace TTR02U_21.Tests {
             return hrec.Get_DataTable().Rows; }
 
         static void RangeMenu(HrecCtrl hrec) {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Ui.Get<ContextMenuStrip>(hrec, "context"), new object[] { EventArgs.Empty }); }
+            Ui.Click(hrec, "tsMenuItem"); }
 
         [Fact]
         public void ReadListsTheRecordsNewestFirst() {

@@ -82,6 +82,15 @@ namespace TTR02U_21.Tests {
                 Assert.Equal(new[] { "0.2", "61", "10" }, new[] { Ui.Text(a, "l1Kupr"), Ui.Text(b, "l2Tupr"), Ui.Text(a, "l1Tupr") });
                 Assert.Equal(2, BELE.be2i16(Block(41101, SettCtrl.NBYTES), 8));
                 Assert.Equal(61, BELE.be2i16(Block(41301, SettCtrl.NBYTES), 12));
+                Put(41303, 5);
+                Ui.Click(form, "miModlRead");
+                int pav = -1;
+                Ui.OnForm<SettForm>(f => {
+                    Ui.Get<Button>(f, "btUp").PerformClick();
+                    pav = f.Val;
+                    Ui.Get<Button>(f, "btYes").PerformClick(); });
+                Ui.Change(b, "l5PavL");
+                Assert.Equal(pav, BELE.be2i16(Block(41301, SettCtrl.NBYTES), 128));
                 form.Close(); }));
         }
 
