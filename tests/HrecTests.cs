@@ -21,9 +21,6 @@ namespace TTR02U_21.Tests {
         static DataRowCollection Rows(HrecCtrl hrec) {
             return hrec.Get_DataTable().Rows; }
 
-        static void RangeMenu(HrecCtrl hrec) {
-            Ui.Click(hrec, "tsMenuItem"); }
-
         [Fact]
         public void ReadListsTheRecordsNewestFirst() {
             Ui.Run(() => {
@@ -51,7 +48,7 @@ namespace TTR02U_21.Tests {
                     to = f.pickerTo.Value;
                     f.pickerFrom.Value = to.AddHours(-5);
                     Ui.Get<Button>(f, "btYes").PerformClick(); });
-                RangeMenu(hrec);
+                Ui.Click(hrec, "tsMenuItem");
                 Assert.Equal(71, (to - from).TotalHours);
                 DataRowCollection rows = Rows(hrec);
                 Assert.Equal(6, rows.Count);
@@ -122,7 +119,7 @@ namespace TTR02U_21.Tests {
                 Assert.Equal(new[] { 5 }, Rows(hrec).Cast<DataRow>().Select(r => (int)r["Nrec"]));
                 bool opened = false;
                 Timer t = Ui.OnForm<RngeForm>(f => { opened = true; f.Close(); });
-                RangeMenu(hrec);
+                Ui.Click(hrec, "tsMenuItem");
                 t.Stop();
                 Assert.False(opened);
                 Assert.Equal(1, Rows(hrec).Count);
