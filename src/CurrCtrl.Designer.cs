@@ -82,7 +82,7 @@ namespace TTR02U_21
             this.fnSTPB = new System.Windows.Forms.Label();
             this.fnLIMB = new System.Windows.Forms.Label();
             this.lbWKPB = new System.Windows.Forms.Label();
-            this.lbWKСB = new System.Windows.Forms.Label();
+            this.lbWKCB = new System.Windows.Forms.Label();
             this.fnOut4 = new System.Windows.Forms.Label();
             this.fnRSVB = new System.Windows.Forms.Label();
             this.fnSNSB = new System.Windows.Forms.Label();
@@ -90,7 +90,7 @@ namespace TTR02U_21
             this.fnTsB = new System.Windows.Forms.Label();
             this.fnTRMB = new System.Windows.Forms.Label();
             this.fnWKPB = new System.Windows.Forms.Label();
-            this.fnWKСB = new System.Windows.Forms.Label();
+            this.fnWKCB = new System.Windows.Forms.Label();
             this.fnP2B = new System.Windows.Forms.Label();
             this.fnT6B = new System.Windows.Forms.Label();
             this.lbP2B = new System.Windows.Forms.Label();
@@ -138,7 +138,7 @@ namespace TTR02U_21
             this.fnSTPA = new System.Windows.Forms.Label();
             this.fnLIMA = new System.Windows.Forms.Label();
             this.lbWKPA = new System.Windows.Forms.Label();
-            this.lbWKСA = new System.Windows.Forms.Label();
+            this.lbWKCA = new System.Windows.Forms.Label();
             this.fnOut2 = new System.Windows.Forms.Label();
             this.fnRSVA = new System.Windows.Forms.Label();
             this.fnSNSA = new System.Windows.Forms.Label();
@@ -146,7 +146,7 @@ namespace TTR02U_21
             this.fnTsA = new System.Windows.Forms.Label();
             this.fnWKPA = new System.Windows.Forms.Label();
             this.fnTRMA = new System.Windows.Forms.Label();
-            this.fnWKСA = new System.Windows.Forms.Label();
+            this.fnWKCA = new System.Windows.Forms.Label();
             this.fnP1A = new System.Windows.Forms.Label();
             this.fnT4A = new System.Windows.Forms.Label();
             this.lbP1MPa = new System.Windows.Forms.Label();
@@ -473,7 +473,7 @@ namespace TTR02U_21
             this.gbConB.Controls.Add(this.fnSTPB);
             this.gbConB.Controls.Add(this.fnLIMB);
             this.gbConB.Controls.Add(this.lbWKPB);
-            this.gbConB.Controls.Add(this.lbWKСB);
+            this.gbConB.Controls.Add(this.lbWKCB);
             this.gbConB.Controls.Add(this.fnOut4);
             this.gbConB.Controls.Add(this.fnRSVB);
             this.gbConB.Controls.Add(this.fnSNSB);
@@ -482,7 +482,7 @@ namespace TTR02U_21
             this.gbConB.Controls.Add(this.fnDRYB);
             this.gbConB.Controls.Add(this.fnTRMB);
             this.gbConB.Controls.Add(this.fnWKPB);
-            this.gbConB.Controls.Add(this.fnWKСB);
+            this.gbConB.Controls.Add(this.fnWKCB);
             this.gbConB.Controls.Add(this.fnP2B);
             this.gbConB.Controls.Add(this.fnT6B);
             this.gbConB.Controls.Add(this.lbP2MPa);
@@ -743,14 +743,14 @@ namespace TTR02U_21
             this.lbWKPB.Size = new System.Drawing.Size(16, 16);
             this.lbWKPB.TabIndex = 4;
             // 
-            // lbWKСB
+            // lbWKCB
             // 
-            this.lbWKСB.BackColor = System.Drawing.Color.Gainsboro;
-            this.lbWKСB.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lbWKСB.Location = new System.Drawing.Point(173, 23);
-            this.lbWKСB.Name = "lbWKСB";
-            this.lbWKСB.Size = new System.Drawing.Size(16, 16);
-            this.lbWKСB.TabIndex = 4;
+            this.lbWKCB.BackColor = System.Drawing.Color.Gainsboro;
+            this.lbWKCB.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbWKCB.Location = new System.Drawing.Point(173, 23);
+            this.lbWKCB.Name = "lbWKCB";
+            this.lbWKCB.Size = new System.Drawing.Size(16, 16);
+            this.lbWKCB.TabIndex = 4;
             // 
             // fnOut4
             // 
@@ -815,14 +815,14 @@ namespace TTR02U_21
             this.fnWKPB.TabIndex = 4;
             this.fnWKPB.Text = "Автомат насосов";
             // 
-            // fnWKСB
+            // fnWKCB
             // 
-            this.fnWKСB.AutoSize = true;
-            this.fnWKСB.Location = new System.Drawing.Point(191, 24);
-            this.fnWKСB.Name = "fnWKСB";
-            this.fnWKСB.Size = new System.Drawing.Size(93, 13);
-            this.fnWKСB.TabIndex = 4;
-            this.fnWKСB.Text = "Автомат контура";
+            this.fnWKCB.AutoSize = true;
+            this.fnWKCB.Location = new System.Drawing.Point(191, 24);
+            this.fnWKCB.Name = "fnWKCB";
+            this.fnWKCB.Size = new System.Drawing.Size(93, 13);
+            this.fnWKCB.TabIndex = 4;
+            this.fnWKCB.Text = "Автомат контура";
             // 
             // fnP2B
             // 
@@ -1053,7 +1053,7 @@ namespace TTR02U_21
             this.gbConA.Controls.Add(this.fnSTPA);
             this.gbConA.Controls.Add(this.fnLIMA);
             this.gbConA.Controls.Add(this.lbWKPA);
-            this.gbConA.Controls.Add(this.lbWKСA);
+            this.gbConA.Controls.Add(this.lbWKCA);
             this.gbConA.Controls.Add(this.fnOut2);
             this.gbConA.Controls.Add(this.fnRSVA);
             this.gbConA.Controls.Add(this.fnSNSA);
@@ -1062,7 +1062,7 @@ namespace TTR02U_21
             this.gbConA.Controls.Add(this.fnDRYA);
             this.gbConA.Controls.Add(this.fnWKPA);
             this.gbConA.Controls.Add(this.fnTRMA);
-            this.gbConA.Controls.Add(this.fnWKСA);
+            this.gbConA.Controls.Add(this.fnWKCA);
             this.gbConA.Controls.Add(this.fnP1A);
             this.gbConA.Controls.Add(this.fnT4A);
             this.gbConA.Controls.Add(this.lbP1MPa);
@@ -1321,14 +1321,14 @@ namespace TTR02U_21
             this.lbWKPA.Size = new System.Drawing.Size(16, 16);
             this.lbWKPA.TabIndex = 4;
             // 
-            // lbWKСA
+            // lbWKCA
             // 
-            this.lbWKСA.BackColor = System.Drawing.Color.Gainsboro;
-            this.lbWKСA.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.lbWKСA.Location = new System.Drawing.Point(173, 23);
-            this.lbWKСA.Name = "lbWKСA";
-            this.lbWKСA.Size = new System.Drawing.Size(16, 16);
-            this.lbWKСA.TabIndex = 4;
+            this.lbWKCA.BackColor = System.Drawing.Color.Gainsboro;
+            this.lbWKCA.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lbWKCA.Location = new System.Drawing.Point(173, 23);
+            this.lbWKCA.Name = "lbWKCA";
+            this.lbWKCA.Size = new System.Drawing.Size(16, 16);
+            this.lbWKCA.TabIndex = 4;
             // 
             // fnOut2
             // 
@@ -1394,14 +1394,14 @@ namespace TTR02U_21
             this.fnTRMA.TabIndex = 4;
             this.fnTRMA.Text = "Авария по температуре";
             // 
-            // fnWKСA
+            // fnWKCA
             // 
-            this.fnWKСA.AutoSize = true;
-            this.fnWKСA.Location = new System.Drawing.Point(191, 24);
-            this.fnWKСA.Name = "fnWKСA";
-            this.fnWKСA.Size = new System.Drawing.Size(93, 13);
-            this.fnWKСA.TabIndex = 4;
-            this.fnWKСA.Text = "Автомат контура";
+            this.fnWKCA.AutoSize = true;
+            this.fnWKCA.Location = new System.Drawing.Point(191, 24);
+            this.fnWKCA.Name = "fnWKCA";
+            this.fnWKCA.Size = new System.Drawing.Size(93, 13);
+            this.fnWKCA.TabIndex = 4;
+            this.fnWKCA.Text = "Автомат контура";
             // 
             // fnP1A
             // 
@@ -1688,8 +1688,8 @@ namespace TTR02U_21
 		private System.Windows.Forms.Label lbTRMB;
 		private System.Windows.Forms.Label lbPmp1;
 		private System.Windows.Forms.Label lbPmp3;
-		private System.Windows.Forms.Label lbWKСA;
-		private System.Windows.Forms.Label lbWKСB;
+		private System.Windows.Forms.Label lbWKCA;
+		private System.Windows.Forms.Label lbWKCB;
 		private System.Windows.Forms.Label lbWKPA;
 		private System.Windows.Forms.Label lbWKPB;
 		private System.Windows.Forms.Label lbOut1;
@@ -1715,7 +1715,7 @@ namespace TTR02U_21
 		private System.Windows.Forms.Label fnRSVB;
 		private System.Windows.Forms.Label fnSTPB;
 		private System.Windows.Forms.Label fnDRYB;
-		private System.Windows.Forms.Label fnWKСB;
+		private System.Windows.Forms.Label fnWKCB;
 		private System.Windows.Forms.Label fnPmp4;
 		private System.Windows.Forms.Label fnPmp3;
 		private System.Windows.Forms.Label fnPOFB;
@@ -1725,7 +1725,7 @@ namespace TTR02U_21
 		private System.Windows.Forms.Label fnOut3;
 		private System.Windows.Forms.Label fnPmp2;
 		private System.Windows.Forms.Label fnPmp1;
-		private System.Windows.Forms.Label fnWKСA;
+		private System.Windows.Forms.Label fnWKCA;
 		private System.Windows.Forms.Label fnTsA;
 		private System.Windows.Forms.Label fnT3A;
 		private System.Windows.Forms.Label fnT2A;

@@ -193,8 +193,8 @@ namespace TTR02U_21
             lbP1A.Text = lbP2B.Text = null;
 
             // Дискретные выходы
-            lbFLTS.BackColor = lbCLCK.BackColor = lbD1.BackColor = lbD2.BackColor = lbD3.BackColor = lbD4.BackColor = lbD5.BackColor = lbD6.BackColor = lbWKСA.BackColor = lbTRMA.BackColor =
-            lbSNSA.BackColor = lbLIMA.BackColor = lbLOWA.BackColor = lbOFFA.BackColor = lbWKСB.BackColor = lbTRMB.BackColor = lbSNSB.BackColor = lbLIMB.BackColor = lbLOWB.BackColor =
+            lbFLTS.BackColor = lbCLCK.BackColor = lbD1.BackColor = lbD2.BackColor = lbD3.BackColor = lbD4.BackColor = lbD5.BackColor = lbD6.BackColor = lbWKCA.BackColor = lbTRMA.BackColor =
+            lbSNSA.BackColor = lbLIMA.BackColor = lbLOWA.BackColor = lbOFFA.BackColor = lbWKCB.BackColor = lbTRMB.BackColor = lbSNSB.BackColor = lbLIMB.BackColor = lbLOWB.BackColor =
             lbOFFB.BackColor = lbOGRA.BackColor = lbOGRB.BackColor = lbOut1.BackColor = lbOut2.BackColor = lbOut3.BackColor = lbOut4.BackColor =
             lbPmp1.BackColor = lbPmp2.BackColor = lbPmp3.BackColor = lbPmp4.BackColor = lbPOFA.BackColor = lbPOFB.BackColor =
             lbWKPA.BackColor = lbDRYA.BackColor = lbSTPA.BackColor = lbRSVA.BackColor = lbPRSA.BackColor = lbPPEN.BackColor =
@@ -204,10 +204,10 @@ namespace TTR02U_21
             lbN1.Text = lbN2.Text = lbN3.Text = lbN4.Text = null;
 
             // Подпись параметров, монтаж
-            lbWKСA.Visible = lbTRMA.Visible = lbSNSA.Visible = lbLIMA.Visible = lbLOWA.Visible = lbOFFA.Visible = lbOGRA.Visible = false;
-            fnWKСA.Visible = fnTRMA.Visible = fnSNSA.Visible = fnLIMA.Visible = fnLOWA.Visible = fnOFFA.Visible = fnOGRA.Visible = false;
-            lbWKСB.Visible = lbTRMB.Visible = lbSNSB.Visible = lbLIMB.Visible = lbLOWB.Visible = lbOFFB.Visible = lbOGRB.Visible = false;
-            fnWKСB.Visible = fnTRMB.Visible = fnSNSB.Visible = fnLIMB.Visible = fnLOWB.Visible = fnOFFB.Visible = fnOGRB.Visible = false;
+            lbWKCA.Visible = lbTRMA.Visible = lbSNSA.Visible = lbLIMA.Visible = lbLOWA.Visible = lbOFFA.Visible = lbOGRA.Visible = false;
+            fnWKCA.Visible = fnTRMA.Visible = fnSNSA.Visible = fnLIMA.Visible = fnLOWA.Visible = fnOFFA.Visible = fnOGRA.Visible = false;
+            lbWKCB.Visible = lbTRMB.Visible = lbSNSB.Visible = lbLIMB.Visible = lbLOWB.Visible = lbOFFB.Visible = lbOGRB.Visible = false;
+            fnWKCB.Visible = fnTRMB.Visible = fnSNSB.Visible = fnLIMB.Visible = fnLOWB.Visible = fnOFFB.Visible = fnOGRB.Visible = false;
 
             // Клапана
             fnOut1.Visible = fnOut2.Visible = fnOut3.Visible = fnOut4.Visible = false;
@@ -254,8 +254,8 @@ namespace TTR02U_21
                 lbTsA.Visible = fnTsA.Visible = fnT1A.Visible = fnT2A.Visible = fnT3A.Visible = fnT4A.Visible = true;
  
                 // Выключатели
-                lbWKСA.Visible = lbTRMA.Visible = lbSNSA.Visible = lbLIMA.Visible = lbLOWA.Visible = lbOFFA.Visible = lbOGRA.Visible = true;
-                fnWKСA.Visible = fnTRMA.Visible = fnSNSA.Visible = fnLIMA.Visible = fnLOWA.Visible = fnOFFA.Visible = fnOGRA.Visible = true;
+                lbWKCA.Visible = lbTRMA.Visible = lbSNSA.Visible = lbLIMA.Visible = lbLOWA.Visible = lbOFFA.Visible = lbOGRA.Visible = true;
+                fnWKCA.Visible = fnTRMA.Visible = fnSNSA.Visible = fnLIMA.Visible = fnLOWA.Visible = fnOFFA.Visible = fnOGRA.Visible = true;
                 fnOFFA.Text = "Отключение отопления";
 
                 // Клапана
@@ -277,8 +277,8 @@ namespace TTR02U_21
                 lbTsA.Visible = fnTsA.Visible = fnT1A.Visible = fnT2A.Visible = fnT3A.Visible = fnT4A.Visible  = true;
 
                 // Выключатели
-                lbWKСA.Visible = lbTRMA.Visible = lbSNSA.Visible = lbLIMA.Visible = lbLOWA.Visible = lbOFFA.Visible = true;
-                fnWKСA.Visible = fnTRMA.Visible = fnSNSA.Visible = fnLIMA.Visible = fnLOWA.Visible = fnOFFA.Visible = true;
+                lbWKCA.Visible = lbTRMA.Visible = lbSNSA.Visible = lbLIMA.Visible = lbLOWA.Visible = lbOFFA.Visible = true;
+                fnWKCA.Visible = fnTRMA.Visible = fnSNSA.Visible = fnLIMA.Visible = fnLOWA.Visible = fnOFFA.Visible = true;
                 fnOFFA.Text = "Режим выключения ГВС";
 
                 // Клапана
@@ -302,8 +302,8 @@ namespace TTR02U_21
                 lbT5CB.Visible = lbT2CB.Visible = lbT3CB.Visible = lbT6CB.Visible = true;
                 
                 // Выключатели
-                lbWKСB.Visible = lbTRMB.Visible = lbSNSB.Visible = lbLIMB.Visible = lbLOWB.Visible = lbOFFB.Visible = lbOGRB.Visible = true;
-                fnWKСB.Visible = fnTRMB.Visible = fnSNSB.Visible = fnLIMB.Visible = fnLOWB.Visible = fnOFFB.Visible = fnOGRB.Visible = true;
+                lbWKCB.Visible = lbTRMB.Visible = lbSNSB.Visible = lbLIMB.Visible = lbLOWB.Visible = lbOFFB.Visible = lbOGRB.Visible = true;
+                fnWKCB.Visible = fnTRMB.Visible = fnSNSB.Visible = fnLIMB.Visible = fnLOWB.Visible = fnOFFB.Visible = fnOGRB.Visible = true;
                 fnOFFB.Text = "Отключение отопления";
 
                 // Клапана
@@ -329,8 +329,8 @@ namespace TTR02U_21
                 lbT5CB.Visible = lbT2CB.Visible = lbT3CB.Visible = lbT6CB.Visible = true;
 
                 // Выключатели
-                lbWKСB.Visible = lbTRMB.Visible = lbSNSB.Visible = lbLIMB.Visible = lbLOWB.Visible = lbOFFB.Visible = true;
-                fnWKСB.Visible = fnTRMB.Visible = fnSNSB.Visible = fnLIMB.Visible = fnLOWB.Visible = fnOFFB.Visible = true;
+                lbWKCB.Visible = lbTRMB.Visible = lbSNSB.Visible = lbLIMB.Visible = lbLOWB.Visible = lbOFFB.Visible = true;
+                fnWKCB.Visible = fnTRMB.Visible = fnSNSB.Visible = fnLIMB.Visible = fnLOWB.Visible = fnOFFB.Visible = true;
                 fnOFFB.Text = "Режим выключения ГВС";
 
                 // Клапана
@@ -356,8 +356,8 @@ namespace TTR02U_21
                 lbT5CB.Visible = lbT2CB.Visible = lbT3CB.Visible = lbT6CB.Visible = false;
                 
                 //Выключатели
-                lbWKСB.Visible = lbOut3.Visible = true;
-                fnWKСB.Visible = fnOut3.Visible = true;
+                lbWKCB.Visible = lbOut3.Visible = true;
+                fnWKCB.Visible = fnOut3.Visible = true;
                 lbTRMB.Visible = lbSNSB.Visible = lbLIMB.Visible = lbLOWB.Visible = false;
                 fnTRMB.Visible = fnSNSB.Visible = fnLIMB.Visible = fnLOWB.Visible = false;
                 lbPPEN.Visible = fnPPEN.Visible = true;
@@ -422,7 +422,7 @@ namespace TTR02U_21
                 row["Mods"] = Md;
 
                 // Подсветить все включенные режимы
-                if ((Md & (int)Modes.WK___A) != 0) lbWKСA.BackColor = gr;
+                if ((Md & (int)Modes.WK___A) != 0) lbWKCA.BackColor = gr;
                 if ((Md & (int)Modes.LOW__A) != 0) lbLOWA.BackColor = bk;
                 if ((Md & (int)Modes.LIM__A) != 0) lbLIMA.BackColor = yl;
                 if ((Md & (int)Modes.SNS__A) != 0) lbSNSA.BackColor = rd;
@@ -438,7 +438,7 @@ namespace TTR02U_21
                 if ((Md & (int)Modes.PRS__A) != 0) lbPRSA.BackColor = rd;
                 if ((Md & (int)Modes.POF__A) != 0) lbPOFA.BackColor = bk;
 
-                if ((Md & (int)Modes.WK___B) != 0) lbWKСB.BackColor = gr;
+                if ((Md & (int)Modes.WK___B) != 0) lbWKCB.BackColor = gr;
                 if ((Md & (int)Modes.LOW__B) != 0) lbLOWB.BackColor = bk;
                 if ((Md & (int)Modes.LIM__B) != 0) lbLIMB.BackColor = yl;
                 if ((Md & (int)Modes.SNS__B) != 0) lbSNSB.BackColor = rd;

@@ -13,27 +13,27 @@ namespace TTR02U_21
 
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.DataGridView gridView;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сNrec;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сTime;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сModA;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сP1av;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сTstA;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сT1av;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сT2av;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сT3av;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сT4av;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сModB;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сP2av;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сTstB;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сT5av;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сT6av;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cNrec;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cTime;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cModA;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cP1av;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cTstA;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cT1av;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cT2av;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cT3av;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cT4av;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cModB;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cP2av;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cTstB;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cT5av;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cT6av;
 		private System.Windows.Forms.DataGridViewTextBoxColumn cDinp;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сOutp;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сFlag;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сPmp1;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сPmp2;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сPmp3;
-		private System.Windows.Forms.DataGridViewTextBoxColumn сPmp4;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cOutp;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cFlag;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cPmp1;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cPmp2;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cPmp3;
+		private System.Windows.Forms.DataGridViewTextBoxColumn cPmp4;
 		private System.Windows.Forms.DataGridViewTextBoxColumn Chip;
 		private System.Windows.Forms.ContextMenuStrip context;
 		private System.Windows.Forms.ToolStripMenuItem tsMenuItem;
@@ -78,27 +78,27 @@ namespace TTR02U_21
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle21 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.gridView = new System.Windows.Forms.DataGridView();
-			this.сNrec = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сModA = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сP1av = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сTstA = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сT1av = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сT2av = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сT3av = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сT4av = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сModB = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сP2av = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сTstB = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сT5av = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сT6av = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cNrec = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cModA = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cP1av = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cTstA = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cT1av = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cT2av = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cT3av = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cT4av = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cModB = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cP2av = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cTstB = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cT5av = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cT6av = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.cDinp = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сOutp = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сFlag = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сPmp1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сPmp2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сPmp3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.сPmp4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cOutp = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cFlag = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cPmp1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cPmp2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cPmp3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.cPmp4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.Chip = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.context = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.tsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -121,27 +121,27 @@ namespace TTR02U_21
 			dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
 			this.gridView.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
 			this.gridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.сNrec,
-            this.сTime,
-            this.сModA,
-            this.сP1av,
-            this.сTstA,
-            this.сT1av,
-            this.сT2av,
-            this.сT3av,
-            this.сT4av,
-            this.сModB,
-            this.сP2av,
-            this.сTstB,
-            this.сT5av,
-            this.сT6av,
+            this.cNrec,
+            this.cTime,
+            this.cModA,
+            this.cP1av,
+            this.cTstA,
+            this.cT1av,
+            this.cT2av,
+            this.cT3av,
+            this.cT4av,
+            this.cModB,
+            this.cP2av,
+            this.cTstB,
+            this.cT5av,
+            this.cT6av,
             this.cDinp,
-            this.сOutp,
-            this.сFlag,
-            this.сPmp1,
-            this.сPmp2,
-            this.сPmp3,
-            this.сPmp4,
+            this.cOutp,
+            this.cFlag,
+            this.cPmp1,
+            this.cPmp2,
+            this.cPmp3,
+            this.cPmp4,
             this.Chip});
 			this.gridView.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.gridView.EnableHeadersVisualStyles = false;
@@ -156,157 +156,157 @@ namespace TTR02U_21
 			this.gridView.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.gridView_UserDeletingRow);
 			this.gridView.UserDeletedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.gridView_UserDeletedRow);
 			// 
-			// сNrec
+			// cNrec
 			// 
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-			this.сNrec.DefaultCellStyle = dataGridViewCellStyle2;
-			this.сNrec.Frozen = true;
-			this.сNrec.HeaderText = "№";
-			this.сNrec.Name = "сNrec";
-			this.сNrec.ReadOnly = true;
-			this.сNrec.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-			this.сNrec.ToolTipText = "Номер записи";
-			this.сNrec.Width = 40;
+			this.cNrec.DefaultCellStyle = dataGridViewCellStyle2;
+			this.cNrec.Frozen = true;
+			this.cNrec.HeaderText = "№";
+			this.cNrec.Name = "cNrec";
+			this.cNrec.ReadOnly = true;
+			this.cNrec.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+			this.cNrec.ToolTipText = "Номер записи";
+			this.cNrec.Width = 40;
 			// 
-			// сTime
+			// cTime
 			// 
 			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сTime.DefaultCellStyle = dataGridViewCellStyle3;
-			this.сTime.DividerWidth = 3;
-			this.сTime.Frozen = true;
-			this.сTime.HeaderText = "Время";
-			this.сTime.MinimumWidth = 112;
-			this.сTime.Name = "сTime";
-			this.сTime.ReadOnly = true;
-			this.сTime.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-			this.сTime.ToolTipText = "Время начала записи";
-			this.сTime.Width = 114;
+			this.cTime.DefaultCellStyle = dataGridViewCellStyle3;
+			this.cTime.DividerWidth = 3;
+			this.cTime.Frozen = true;
+			this.cTime.HeaderText = "Время";
+			this.cTime.MinimumWidth = 112;
+			this.cTime.Name = "cTime";
+			this.cTime.ReadOnly = true;
+			this.cTime.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+			this.cTime.ToolTipText = "Время начала записи";
+			this.cTime.Width = 114;
 			// 
-			// сModA
+			// cModA
 			// 
-			this.сModA.HeaderText = "Режимы А";
-			this.сModA.Name = "сModA";
-			this.сModA.ReadOnly = true;
-			this.сModA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+			this.cModA.HeaderText = "Режимы А";
+			this.cModA.Name = "cModA";
+			this.cModA.ReadOnly = true;
+			this.cModA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
 			// 
-			// сP1av
+			// cP1av
 			// 
 			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сP1av.DefaultCellStyle = dataGridViewCellStyle4;
-			this.сP1av.HeaderText = "P1, МПа";
-			this.сP1av.MinimumWidth = 15;
-			this.сP1av.Name = "сP1av";
-			this.сP1av.ReadOnly = true;
-			this.сP1av.ToolTipText = "Среднее значение давления Р1 за период";
-			this.сP1av.Width = 60;
+			this.cP1av.DefaultCellStyle = dataGridViewCellStyle4;
+			this.cP1av.HeaderText = "P1, МПа";
+			this.cP1av.MinimumWidth = 15;
+			this.cP1av.Name = "cP1av";
+			this.cP1av.ReadOnly = true;
+			this.cP1av.ToolTipText = "Среднее значение давления Р1 за период";
+			this.cP1av.Width = 60;
 			// 
-			// сTstA
+			// cTstA
 			// 
 			dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сTstA.DefaultCellStyle = dataGridViewCellStyle5;
-			this.сTstA.HeaderText = "TA, °C";
-			this.сTstA.MinimumWidth = 15;
-			this.сTstA.Name = "сTstA";
-			this.сTstA.ReadOnly = true;
-			this.сTstA.ToolTipText = "Задающая температура контура А";
-			this.сTstA.Width = 50;
+			this.cTstA.DefaultCellStyle = dataGridViewCellStyle5;
+			this.cTstA.HeaderText = "TA, °C";
+			this.cTstA.MinimumWidth = 15;
+			this.cTstA.Name = "cTstA";
+			this.cTstA.ReadOnly = true;
+			this.cTstA.ToolTipText = "Задающая температура контура А";
+			this.cTstA.Width = 50;
 			// 
-			// сT1av
+			// cT1av
 			// 
 			dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сT1av.DefaultCellStyle = dataGridViewCellStyle6;
-			this.сT1av.HeaderText = "T1, °C";
-			this.сT1av.MinimumWidth = 15;
-			this.сT1av.Name = "сT1av";
-			this.сT1av.ReadOnly = true;
-			this.сT1av.ToolTipText = "Среднее значение температуры Т1 за период";
-			this.сT1av.Width = 50;
+			this.cT1av.DefaultCellStyle = dataGridViewCellStyle6;
+			this.cT1av.HeaderText = "T1, °C";
+			this.cT1av.MinimumWidth = 15;
+			this.cT1av.Name = "cT1av";
+			this.cT1av.ReadOnly = true;
+			this.cT1av.ToolTipText = "Среднее значение температуры Т1 за период";
+			this.cT1av.Width = 50;
 			// 
-			// сT2av
+			// cT2av
 			// 
 			dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сT2av.DefaultCellStyle = dataGridViewCellStyle7;
-			this.сT2av.HeaderText = "T2, °C";
-			this.сT2av.MinimumWidth = 15;
-			this.сT2av.Name = "сT2av";
-			this.сT2av.ReadOnly = true;
-			this.сT2av.ToolTipText = "Среднее значение температуры Т2 за период";
-			this.сT2av.Width = 50;
+			this.cT2av.DefaultCellStyle = dataGridViewCellStyle7;
+			this.cT2av.HeaderText = "T2, °C";
+			this.cT2av.MinimumWidth = 15;
+			this.cT2av.Name = "cT2av";
+			this.cT2av.ReadOnly = true;
+			this.cT2av.ToolTipText = "Среднее значение температуры Т2 за период";
+			this.cT2av.Width = 50;
 			// 
-			// сT3av
+			// cT3av
 			// 
 			dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сT3av.DefaultCellStyle = dataGridViewCellStyle8;
-			this.сT3av.HeaderText = "T3, °C";
-			this.сT3av.MinimumWidth = 15;
-			this.сT3av.Name = "сT3av";
-			this.сT3av.ReadOnly = true;
-			this.сT3av.ToolTipText = "Среднее значение температуры Т3 за период";
-			this.сT3av.Width = 50;
+			this.cT3av.DefaultCellStyle = dataGridViewCellStyle8;
+			this.cT3av.HeaderText = "T3, °C";
+			this.cT3av.MinimumWidth = 15;
+			this.cT3av.Name = "cT3av";
+			this.cT3av.ReadOnly = true;
+			this.cT3av.ToolTipText = "Среднее значение температуры Т3 за период";
+			this.cT3av.Width = 50;
 			// 
-			// сT4av
+			// cT4av
 			// 
 			dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сT4av.DefaultCellStyle = dataGridViewCellStyle9;
-			this.сT4av.DividerWidth = 2;
-			this.сT4av.HeaderText = "T4, °C";
-			this.сT4av.MinimumWidth = 15;
-			this.сT4av.Name = "сT4av";
-			this.сT4av.ReadOnly = true;
-			this.сT4av.ToolTipText = "Среднее значение температуры Т4 за период";
-			this.сT4av.Width = 50;
+			this.cT4av.DefaultCellStyle = dataGridViewCellStyle9;
+			this.cT4av.DividerWidth = 2;
+			this.cT4av.HeaderText = "T4, °C";
+			this.cT4av.MinimumWidth = 15;
+			this.cT4av.Name = "cT4av";
+			this.cT4av.ReadOnly = true;
+			this.cT4av.ToolTipText = "Среднее значение температуры Т4 за период";
+			this.cT4av.Width = 50;
 			// 
-			// сModB
+			// cModB
 			// 
-			this.сModB.HeaderText = "Режимы В";
-			this.сModB.Name = "сModB";
-			this.сModB.ReadOnly = true;
-			this.сModB.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+			this.cModB.HeaderText = "Режимы В";
+			this.cModB.Name = "cModB";
+			this.cModB.ReadOnly = true;
+			this.cModB.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
 			// 
-			// сP2av
+			// cP2av
 			// 
 			dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сP2av.DefaultCellStyle = dataGridViewCellStyle10;
-			this.сP2av.HeaderText = "P2, МПа";
-			this.сP2av.MinimumWidth = 15;
-			this.сP2av.Name = "сP2av";
-			this.сP2av.ReadOnly = true;
-			this.сP2av.ToolTipText = "Среднее значение давления Р2 за период";
-			this.сP2av.Width = 60;
+			this.cP2av.DefaultCellStyle = dataGridViewCellStyle10;
+			this.cP2av.HeaderText = "P2, МПа";
+			this.cP2av.MinimumWidth = 15;
+			this.cP2av.Name = "cP2av";
+			this.cP2av.ReadOnly = true;
+			this.cP2av.ToolTipText = "Среднее значение давления Р2 за период";
+			this.cP2av.Width = 60;
 			// 
-			// сTstB
+			// cTstB
 			// 
 			dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сTstB.DefaultCellStyle = dataGridViewCellStyle11;
-			this.сTstB.HeaderText = "TB, °C";
-			this.сTstB.MinimumWidth = 15;
-			this.сTstB.Name = "сTstB";
-			this.сTstB.ReadOnly = true;
-			this.сTstB.ToolTipText = "Задающая температура контура В";
-			this.сTstB.Width = 50;
+			this.cTstB.DefaultCellStyle = dataGridViewCellStyle11;
+			this.cTstB.HeaderText = "TB, °C";
+			this.cTstB.MinimumWidth = 15;
+			this.cTstB.Name = "cTstB";
+			this.cTstB.ReadOnly = true;
+			this.cTstB.ToolTipText = "Задающая температура контура В";
+			this.cTstB.Width = 50;
 			// 
-			// сT5av
+			// cT5av
 			// 
 			dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сT5av.DefaultCellStyle = dataGridViewCellStyle12;
-			this.сT5av.HeaderText = "T5, °C";
-			this.сT5av.MinimumWidth = 15;
-			this.сT5av.Name = "сT5av";
-			this.сT5av.ReadOnly = true;
-			this.сT5av.ToolTipText = "Среднее значение температуры Т5 за период";
-			this.сT5av.Width = 50;
+			this.cT5av.DefaultCellStyle = dataGridViewCellStyle12;
+			this.cT5av.HeaderText = "T5, °C";
+			this.cT5av.MinimumWidth = 15;
+			this.cT5av.Name = "cT5av";
+			this.cT5av.ReadOnly = true;
+			this.cT5av.ToolTipText = "Среднее значение температуры Т5 за период";
+			this.cT5av.Width = 50;
 			// 
-			// сT6av
+			// cT6av
 			// 
 			dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сT6av.DefaultCellStyle = dataGridViewCellStyle13;
-			this.сT6av.DividerWidth = 2;
-			this.сT6av.HeaderText = "T6, °C";
-			this.сT6av.MinimumWidth = 15;
-			this.сT6av.Name = "сT6av";
-			this.сT6av.ReadOnly = true;
-			this.сT6av.ToolTipText = "Среднее значение температуры Т6 за период";
-			this.сT6av.Width = 50;
+			this.cT6av.DefaultCellStyle = dataGridViewCellStyle13;
+			this.cT6av.DividerWidth = 2;
+			this.cT6av.HeaderText = "T6, °C";
+			this.cT6av.MinimumWidth = 15;
+			this.cT6av.Name = "cT6av";
+			this.cT6av.ReadOnly = true;
+			this.cT6av.ToolTipText = "Среднее значение температуры Т6 за период";
+			this.cT6av.Width = 50;
 			// 
 			// cDinp
 			// 
@@ -318,64 +318,64 @@ namespace TTR02U_21
 			this.cDinp.ToolTipText = "Сигналы дискретных датчиков";
 			this.cDinp.Width = 70;
 			// 
-			// сOutp
+			// cOutp
 			// 
 			dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-			this.сOutp.DefaultCellStyle = dataGridViewCellStyle15;
-			this.сOutp.HeaderText = "Выходы";
-			this.сOutp.Name = "сOutp";
-			this.сOutp.ReadOnly = true;
-			this.сOutp.ToolTipText = "Замыкание выходных ключей";
+			this.cOutp.DefaultCellStyle = dataGridViewCellStyle15;
+			this.cOutp.HeaderText = "Выходы";
+			this.cOutp.Name = "cOutp";
+			this.cOutp.ReadOnly = true;
+			this.cOutp.ToolTipText = "Замыкание выходных ключей";
 			// 
-			// сFlag
+			// cFlag
 			// 
 			dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-			this.сFlag.DefaultCellStyle = dataGridViewCellStyle16;
-			this.сFlag.DividerWidth = 2;
-			this.сFlag.HeaderText = "События";
-			this.сFlag.Name = "сFlag";
-			this.сFlag.ReadOnly = true;
+			this.cFlag.DefaultCellStyle = dataGridViewCellStyle16;
+			this.cFlag.DividerWidth = 2;
+			this.cFlag.HeaderText = "События";
+			this.cFlag.Name = "cFlag";
+			this.cFlag.ReadOnly = true;
 			// 
-			// сPmp1
+			// cPmp1
 			// 
 			dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сPmp1.DefaultCellStyle = dataGridViewCellStyle17;
-			this.сPmp1.HeaderText = "Н1, мин";
-			this.сPmp1.Name = "сPmp1";
-			this.сPmp1.ReadOnly = true;
-			this.сPmp1.ToolTipText = "Наработка насоса Н1";
-			this.сPmp1.Width = 60;
+			this.cPmp1.DefaultCellStyle = dataGridViewCellStyle17;
+			this.cPmp1.HeaderText = "Н1, мин";
+			this.cPmp1.Name = "cPmp1";
+			this.cPmp1.ReadOnly = true;
+			this.cPmp1.ToolTipText = "Наработка насоса Н1";
+			this.cPmp1.Width = 60;
 			// 
-			// сPmp2
+			// cPmp2
 			// 
 			dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сPmp2.DefaultCellStyle = dataGridViewCellStyle18;
-			this.сPmp2.HeaderText = "Н2, мин";
-			this.сPmp2.Name = "сPmp2";
-			this.сPmp2.ReadOnly = true;
-			this.сPmp2.ToolTipText = "Наработка насоса Н2";
-			this.сPmp2.Width = 60;
+			this.cPmp2.DefaultCellStyle = dataGridViewCellStyle18;
+			this.cPmp2.HeaderText = "Н2, мин";
+			this.cPmp2.Name = "cPmp2";
+			this.cPmp2.ReadOnly = true;
+			this.cPmp2.ToolTipText = "Наработка насоса Н2";
+			this.cPmp2.Width = 60;
 			// 
-			// сPmp3
+			// cPmp3
 			// 
 			dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сPmp3.DefaultCellStyle = dataGridViewCellStyle19;
-			this.сPmp3.HeaderText = "Н3, мин";
-			this.сPmp3.Name = "сPmp3";
-			this.сPmp3.ReadOnly = true;
-			this.сPmp3.ToolTipText = "Наработка насоса Н3";
-			this.сPmp3.Width = 60;
+			this.cPmp3.DefaultCellStyle = dataGridViewCellStyle19;
+			this.cPmp3.HeaderText = "Н3, мин";
+			this.cPmp3.Name = "cPmp3";
+			this.cPmp3.ReadOnly = true;
+			this.cPmp3.ToolTipText = "Наработка насоса Н3";
+			this.cPmp3.Width = 60;
 			// 
-			// сPmp4
+			// cPmp4
 			// 
 			dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.сPmp4.DefaultCellStyle = dataGridViewCellStyle20;
-			this.сPmp4.DividerWidth = 2;
-			this.сPmp4.HeaderText = "Н4, мин";
-			this.сPmp4.Name = "сPmp4";
-			this.сPmp4.ReadOnly = true;
-			this.сPmp4.ToolTipText = "Наработка насоса Н4";
-			this.сPmp4.Width = 60;
+			this.cPmp4.DefaultCellStyle = dataGridViewCellStyle20;
+			this.cPmp4.DividerWidth = 2;
+			this.cPmp4.HeaderText = "Н4, мин";
+			this.cPmp4.Name = "cPmp4";
+			this.cPmp4.ReadOnly = true;
+			this.cPmp4.ToolTipText = "Наработка насоса Н4";
+			this.cPmp4.Width = 60;
 			// 
 			// Chip
 			// 

@@ -17,7 +17,7 @@ namespace TTR02U_21.Tests {
             return form; }
 
         static string[] Lit(CurrCtrl curr) {
-            string[] names = { "lbWKСA", "lbWKPA", "lbLOWA", "lbWKСB", "lbWKPB", "lbD1", "lbD2", "lbD3", "lbOut1", "lbOut3", "lbPmp1", "lbPmp2", "lbPmp3" };
+            string[] names = { "lbWKCA", "lbWKPA", "lbLOWA", "lbWKCB", "lbWKPB", "lbD1", "lbD2", "lbD3", "lbOut1", "lbOut3", "lbPmp1", "lbPmp2", "lbPmp3" };
             return names.Where(n => Ui.Get<Control>(curr, n).BackColor != Color.Gainsboro).ToArray(); }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace TTR02U_21.Tests {
                 Assert.Equal("СО+ГВ", Ui.Text(curr, "lbConf"));
                 Assert.Equal(new[] { "54.8", "-3.5", "78.2", "42.1", "0.420", "0.350" },
                              new[] { "lbT1A", "lbT2A", "lbT3A", "lbT4A", "lbP1A", "lbP2B" }.Select(n => Ui.Text(curr, n)));
-                Assert.Equal(new[] { "lbWKСA", "lbWKPA", "lbWKСB", "lbWKPB", "lbD1", "lbD3", "lbOut1", "lbPmp1", "lbPmp3" }, Lit(curr));
+                Assert.Equal(new[] { "lbWKCA", "lbWKPA", "lbWKCB", "lbWKPB", "lbD1", "lbD3", "lbOut1", "lbPmp1", "lbPmp3" }, Lit(curr));
                 form.Close(); });
         }
 
