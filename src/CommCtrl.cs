@@ -40,18 +40,18 @@ namespace TTR02U_21 {
             ClearData();
             ClearView(); }
 
-        internal void From_Bytes(bool NotError, Byte[] bbb) {
+        internal void From_Bytes(bool NotError, Byte[] bytes) {
             // The 12-byte block holds the time at the start, with bit 0 of byte 3 passed
             // separately. Addr is at 4, Bode at 6, Mode at 8 and Tout at 10, each big-endian. On
             // error the row stays empty.
             ClearView();
             DataRow row = ClearData();
             if (NotError) {
-                ctrlTime.UpdateView(row, TimeCtrl.FromBytes(bbb), bbb[3] & 1);
-                UpdateAddr(row, BELE.be2u16(bbb, 4));
-                UpdateBode(row, BELE.be2u16(bbb, 6));
-                UpdateMode(row, BELE.be2u16(bbb, 8));
-                UpdateTout(row, BELE.be2u16(bbb, 10)); }}
+                ctrlTime.UpdateView(row, TimeCtrl.FromBytes(bytes), bytes[3] & 1);
+                UpdateAddr(row, BELE.be2u16(bytes, 4));
+                UpdateBode(row, BELE.be2u16(bytes, 6));
+                UpdateMode(row, BELE.be2u16(bytes, 8));
+                UpdateTout(row, BELE.be2u16(bytes, 10)); }}
 
         internal void From_DataTable(DataTable table) {
             ClearView();

@@ -81,7 +81,7 @@ namespace TTR02U_21
             ClearView();
         }
 
-        public void From_Bytes(bool NotError, byte[] bbb)
+        public void From_Bytes(bool NotError, byte[] bytes)
         {
             // On a failed read nothing is touched, so the display and the table keep the previous
             // values.
@@ -95,38 +95,38 @@ namespace TTR02U_21
                 DataRow drow = ClearData();
                 // Offsets below assume a block of at least NBYTES (64) bytes, the last field
                 // ending at byte 63; a shorter array throws IndexOutOfRangeException.
-                int iconf = bbb[0];
+                int iconf = bytes[0];
                 this.UpdateConf(drow, iconf);
 
-                this.UpdateTime(drow, TimeFromCurrBytes(bbb));
-                this.UpdateMods(drow, BELE.be2i32(bbb, 10));
-                this.UpdateFlts(drow, BELE.be2u16(bbb, 14));
-                this.UpdateFlag(drow, BELE.be2u16(bbb, 8));
-                this.UpdateChip(drow, BELE.be2i16(bbb, 16));
-                this.UpdateUbat(drow, BELE.be2u16(bbb, 18));
+                this.UpdateTime(drow, TimeFromCurrBytes(bytes));
+                this.UpdateMods(drow, BELE.be2i32(bytes, 10));
+                this.UpdateFlts(drow, BELE.be2u16(bytes, 14));
+                this.UpdateFlag(drow, BELE.be2u16(bytes, 8));
+                this.UpdateChip(drow, BELE.be2i16(bytes, 16));
+                this.UpdateUbat(drow, BELE.be2u16(bytes, 18));
 
                 // The configuration byte holds circuit A in the high nibble and circuit B in the
                 // low nibble; each set point is judged by its own circuit's nibble.
-                this.UpdateTset(drow, BELE.be2i16(bbb, 20), "TstA", iconf >> 4);
-                this.UpdateTset(drow, BELE.be2i16(bbb, 22), "TstB", iconf & 0x0F);
+                this.UpdateTset(drow, BELE.be2i16(bytes, 20), "TstA", iconf >> 4);
+                this.UpdateTset(drow, BELE.be2i16(bytes, 22), "TstB", iconf & 0x0F);
 
-                this.UpdateTinp(drow, BELE.be2i16(bbb, 24), "Tin1");
-                this.UpdateTinp(drow, BELE.be2i16(bbb, 26), "Tin2");
-                this.UpdateTinp(drow, BELE.be2i16(bbb, 28), "Tin3");
-                this.UpdateTinp(drow, BELE.be2i16(bbb, 30), "Tin4");
-                this.UpdateTinp(drow, BELE.be2i16(bbb, 32), "Tin5");
-                this.UpdateTinp(drow, BELE.be2i16(bbb, 34), "Tin6");
+                this.UpdateTinp(drow, BELE.be2i16(bytes, 24), "Tin1");
+                this.UpdateTinp(drow, BELE.be2i16(bytes, 26), "Tin2");
+                this.UpdateTinp(drow, BELE.be2i16(bytes, 28), "Tin3");
+                this.UpdateTinp(drow, BELE.be2i16(bytes, 30), "Tin4");
+                this.UpdateTinp(drow, BELE.be2i16(bytes, 32), "Tin5");
+                this.UpdateTinp(drow, BELE.be2i16(bytes, 34), "Tin6");
 
-                this.UpdateDinp(drow, BELE.be2u16(bbb, 40));
-                this.UpdateOutp(drow, BELE.be2u16(bbb, 42));
+                this.UpdateDinp(drow, BELE.be2u16(bytes, 40));
+                this.UpdateOutp(drow, BELE.be2u16(bytes, 42));
 
-                this.UpdatePinp(drow, BELE.be2i16(bbb, 44), "Pin1");
-                this.UpdatePinp(drow, BELE.be2i16(bbb, 46), "Pin2");
+                this.UpdatePinp(drow, BELE.be2i16(bytes, 44), "Pin1");
+                this.UpdatePinp(drow, BELE.be2i16(bytes, 46), "Pin2");
 
-                this.UpdatePmpn(drow, BELE.be2i32(bbb, 48), "Pmp1");
-                this.UpdatePmpn(drow, BELE.be2i32(bbb, 52), "Pmp2");
-                this.UpdatePmpn(drow, BELE.be2i32(bbb, 56), "Pmp3");
-                this.UpdatePmpn(drow, BELE.be2i32(bbb, 60), "Pmp4");
+                this.UpdatePmpn(drow, BELE.be2i32(bytes, 48), "Pmp1");
+                this.UpdatePmpn(drow, BELE.be2i32(bytes, 52), "Pmp2");
+                this.UpdatePmpn(drow, BELE.be2i32(bytes, 56), "Pmp3");
+                this.UpdatePmpn(drow, BELE.be2i32(bytes, 60), "Pmp4");
 
             }
         }
@@ -711,17 +711,17 @@ namespace TTR02U_21
             return sb.ToString();
         }
 
-        public static string TimeFromCurrBytes(byte[] bbb)
+        public static string TimeFromCurrBytes(byte[] bytes)
         {
             StringBuilder sb = new StringBuilder(32);
 
             // Byte layout of the current-state block: [1] weekday (low 3 bits), [2] seconds, [3]
             // minutes, [4] hours, [5] day, [6] month, [7] year offset from 2000. Example: bytes
             // 15,03,24 at [5..7] give "15-03-2024".
-            sb.AppendFormat("{0:D2}-{1:D2}-{2:D4} {3:D2}:{4:D2}:{5:D2} ", bbb[5], bbb[6], bbb[7] + 2000, bbb[4], bbb[3], bbb[2]);
+            sb.AppendFormat("{0:D2}-{1:D2}-{2:D4} {3:D2}:{4:D2}:{5:D2} ", bytes[5], bytes[6], bytes[7] + 2000, bytes[4], bytes[3], bytes[2]);
             // Only the low 3 bits index WeekDay, so any byte maps to 0..7 and cannot overrun the
             // 8-entry table; 0 shows "--".
-            sb.Append(WeekDay[bbb[1] & 0x07]);
+            sb.Append(WeekDay[bytes[1] & 0x07]);
 
             return sb.ToString();
         }

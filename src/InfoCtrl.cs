@@ -77,7 +77,7 @@ namespace TTR02U_21
 		}
 
 
-		public void From_Bytes(bool NotError, byte[] bbb)
+		public void From_Bytes(bool NotError, byte[] bytes)
 		{
 			ClearView();
 			DataRow dest = ClearData();
@@ -86,13 +86,13 @@ namespace TTR02U_21
 			if (NotError)
 			{
 				// Only the low bit of byte 3 is passed as the hash argument.
-				ctrlTime.UpdateView(dest, TimeCtrl.FromBytes(bbb), 1 & bbb[3]);
-				UpdateEdit(dest, (int)BELE.be2u16(bbb, 8));
+				ctrlTime.UpdateView(dest, TimeCtrl.FromBytes(bytes), 1 & bytes[3]);
+				UpdateEdit(dest, (int)BELE.be2u16(bytes, 8));
 				// Field layout: Edit at offset 8, Numb at 10..15, Text at 16..95 and Vers at
 				// 96..127. Together they fill NBYTES = 128.
-				UpdateVers(dest, BytesToString(bbb, 96, 32));
-				UpdateNumb(dest, BytesToString(bbb, 10, 6));
-				UpdateText(dest, BytesToString(bbb, 16, 80));
+				UpdateVers(dest, BytesToString(bytes, 96, 32));
+				UpdateNumb(dest, BytesToString(bytes, 10, 6));
+				UpdateText(dest, BytesToString(bytes, 16, 80));
 			}
 		}
 
@@ -139,11 +139,11 @@ namespace TTR02U_21
 			}
 		}
 
-		public static string BytesToString(byte[] bbb, int i, int n)
+		public static string BytesToString(byte[] bytes, int i, int n)
 		{
 			// Code page 1251 is used for both reading and writing, so the text round-trips.
 			System.Text.Encoding enc = System.Text.Encoding.GetEncoding(1251);
-			return enc.GetString(bbb, i, n);
+			return enc.GetString(bytes, i, n);
 		}
 
 		private void lb_MouseDown(object sender, MouseEventArgs e)
@@ -170,10 +170,10 @@ namespace TTR02U_21
 							// The 80-byte buffer matches the Text field that From_Bytes reads at
 							// offsets 16..95. Longer input is cut at 80 bytes, and shorter input
 							// is padded with zero bytes.
-							byte[] bb = new byte[80];
-							byte[] bbb = System.Text.Encoding.GetEncoding(1251).GetBytes(tf.UserText);
-							Array.Copy(bbb, bb, Math.Min(bbb.Length, bb.Length));
-							mainForm.WriteRegisters(i, bb);
+							byte[] buf = new byte[80];
+							byte[] bytes = System.Text.Encoding.GetEncoding(1251).GetBytes(tf.UserText);
+							Array.Copy(bytes, buf, Math.Min(bytes.Length, buf.Length));
+							mainForm.WriteRegisters(i, buf);
 						}
 						tf.Dispose();
 						break;

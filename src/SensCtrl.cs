@@ -93,8 +93,8 @@ namespace TTR02U_21
         /// Обновляем таблицу по признаку NotError из массива данных в ячейках
         /// </summary>
         /// <param name="NotError">Признак отсутствия ошибок</param>
-        /// <param name="bbb">Массив, где записаны прочитанные параметры</param>
-        public void From_Bytes(bool NotError, byte[] bbb)
+        /// <param name="bytes">Массив, где записаны прочитанные параметры</param>
+        public void From_Bytes(bool NotError, byte[] bytes)
         {
             // The view and the row are cleared first, so on a read error (NotError false) the
             // panel shows blanks and the table keeps one empty row. GetBytes then falls back to
@@ -106,21 +106,21 @@ namespace TTR02U_21
                 // Bytes 0 to 3 belong to the time block (registers 40801 and 40802), and bit 0 of
                 // byte 3 is passed separately. Sensor registers start at byte 4: Ninp is at 4,
                 // Dinp at 6, and so on up to Zer6 at 26.
-                ctrlTime.UpdateView(row, TimeCtrl.FromBytes(bbb), bbb[3] & 1);
-                UpdateNinp(row, BELE.be2u16(bbb, 4));
-                UpdateDinp(row, BELE.be2u16(bbb, 6));
-                UpdateTypP(row, BELE.be2u16(bbb, 8));
-                UpdatePinp(row, BELE.be2u16(bbb, 10), lbPin1);
-                UpdatePinp(row, BELE.be2u16(bbb, 12), lbPin2);
-                UpdateTypT(row, BELE.be2u16(bbb, 14));
+                ctrlTime.UpdateView(row, TimeCtrl.FromBytes(bytes), bytes[3] & 1);
+                UpdateNinp(row, BELE.be2u16(bytes, 4));
+                UpdateDinp(row, BELE.be2u16(bytes, 6));
+                UpdateTypP(row, BELE.be2u16(bytes, 8));
+                UpdatePinp(row, BELE.be2u16(bytes, 10), lbPin1);
+                UpdatePinp(row, BELE.be2u16(bytes, 12), lbPin2);
+                UpdateTypT(row, BELE.be2u16(bytes, 14));
                 // Offsets are read as signed 16-bit values, while the other fields are read
                 // unsigned, because a zero shift can be negative.
-                UpdateZero(row, BELE.be2i16(bbb, 16), lbZer1);
-                UpdateZero(row, BELE.be2i16(bbb, 18), lbZer2);
-                UpdateZero(row, BELE.be2i16(bbb, 20), lbZer3);
-                UpdateZero(row, BELE.be2i16(bbb, 22), lbZer4);
-                UpdateZero(row, BELE.be2i16(bbb, 24), lbZer5);
-                UpdateZero(row, BELE.be2i16(bbb, 26), lbZer6);
+                UpdateZero(row, BELE.be2i16(bytes, 16), lbZer1);
+                UpdateZero(row, BELE.be2i16(bytes, 18), lbZer2);
+                UpdateZero(row, BELE.be2i16(bytes, 20), lbZer3);
+                UpdateZero(row, BELE.be2i16(bytes, 22), lbZer4);
+                UpdateZero(row, BELE.be2i16(bytes, 24), lbZer5);
+                UpdateZero(row, BELE.be2i16(bytes, 26), lbZer6);
             }
         }
 
@@ -157,7 +157,7 @@ namespace TTR02U_21
         /// </summary>
         internal byte[] GetBytes()
         {
-            byte[] bbb = new byte[NBYTES];
+            byte[] bytes = new byte[NBYTES];
             for (int i = 0; i < NBYTES/2; i++)
             { // выгружаем в данные для отправки из таблицы
                 // Column i of the row is register 40801+i, so the column order set in Init_Data is
@@ -169,10 +169,10 @@ namespace TTR02U_21
                 // Each register is packed big-endian, high byte first. For example, a Zer offset
                 // of -150 gives 0xFF, 0x6A, because the cast to byte keeps only the low 8 bits,
                 // which restores the two's-complement 16-bit pattern.
-                bbb[2 * i] = (byte)(rval >> 8);
-                bbb[2 * i + 1] = (byte)(rval);
+                bytes[2 * i] = (byte)(rval >> 8);
+                bytes[2 * i + 1] = (byte)(rval);
             }
-            return bbb;
+            return bytes;
         }
 
         internal string TextParam()

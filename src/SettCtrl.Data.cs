@@ -112,7 +112,7 @@ namespace TTR02U_21
 			UpdateView( ClearData(), 0 );
 		}
 		//-------------------------------------
-		public void From_Bytes( bool NotError, byte[] bbb )
+		public void From_Bytes( bool NotError, byte[] bytes )
 		{
 			// Labels are blanked first so no value from an earlier load survives a failed or
 			// partial one.
@@ -123,7 +123,7 @@ namespace TTR02U_21
 			// then stays null, and lbConf and the front panel keep what they showed before.
 			if( NotError )
 			{
-				this.ctrlTime.UpdateView( row, TimeCtrl.FromBytes( bbb ), (int)( bbb[3] & 0x01 ) );
+				this.ctrlTime.UpdateView( row, TimeCtrl.FromBytes( bytes ), (int)( bytes[3] & 0x01 ) );
 				//----------
 				for( int i = 3; i < 94; i++ )
 				{
@@ -132,10 +132,10 @@ namespace TTR02U_21
 					// bytes 186 and 187, so the buffer needs at least 188 bytes. Conf is not part
 					// of this loop: it is read unsigned from bytes 4 and 5 and stored by
 					// UpdateView.
-					row[ i ] = (int)BELE.be2i16( bbb, i << 1 );
+					row[ i ] = (int)BELE.be2i16( bytes, i << 1 );
 				}
 				//---------
-				UpdateView( row, BELE.be2u16( bbb, 4 ) );
+				UpdateView( row, BELE.be2u16( bytes, 4 ) );
 			}
 		}
 		//-------------------------------------

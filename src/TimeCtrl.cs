@@ -41,8 +41,8 @@ namespace TTR02U_21 {
         /// <summary>
         /// The packed date-time in bytes 0-3 of a block, as HrecCtrl.TimeToString shows it.
         /// </summary>
-        public static string FromBytes(byte[] bbb) {
-            return HrecCtrl.TimeToString(BELE.be2i32(bbb, 0)); }
+        public static string FromBytes(byte[] bytes) {
+            return HrecCtrl.TimeToString(BELE.be2i32(bytes, 0)); }
 
         /// <summary>
         /// Packed layout: bits 0-2 weekday, 5-10 minutes, 11-15 hours, 16-20 day, 21-24 month,
