@@ -8,33 +8,27 @@ namespace TTR02U_21
         private int _val;
         private void btDown_Click(object sender, EventArgs e)
         {
-            var reg = Reg;
-            var min = Min;
-            var max = Max;
             var val = Val;
 
             // For register 40604 the directions are swapped: the down button raises the value and
             // the up button lowers it, always clamped to Min..Max. Keys and the wheel route
             // through these handlers, so they inherit the swap.
-            if (reg == 40604)
+            if (Reg == 40604)
             {
-                if (++val > max) val = max;
+                if (++val > Max) val = Max;
             }
-            else if (--val < min) val = min;
+            else if (--val < Min) val = Min;
             Val = val;
         }
         private void btUp_Click(object sender, EventArgs e)
         {
-            var reg = Reg;
-            var min = Min;
-            var max = Max;
             var val = Val;
 
-            if (reg == 40604)
+            if (Reg == 40604)
             {
-                if (--val < min) val = min;
+                if (--val < Min) val = Min;
             }
-            else if (++val > max) val = max;
+            else if (++val > Max) val = Max;
             Val = val;
         }
         private void Change_KeyDown(object sender, KeyEventArgs e)

@@ -248,7 +248,7 @@ namespace TTR02U_21
 
             // Types 1 and 2 share a layout; they differ in the label of the off indicator and in
             // whether the network limit indicator is shown (type 1 only).
-            if (conA == 1)
+            if (conA == (int)Cont.CNT_OT)
             {
                  // Температуры и давление
                 lbTsA.Visible = fnTsA.Visible = fnT1A.Visible = fnT2A.Visible = fnT3A.Visible = fnT4A.Visible = true;
@@ -271,7 +271,7 @@ namespace TTR02U_21
                 fnN1.Visible = fnN2.Visible = true;
 
             }
-            if( conA == 2)
+            if( conA == (int)Cont.CNT_GV)
             {
                 // Температуры и давление
                 lbTsA.Visible = fnTsA.Visible = fnT1A.Visible = fnT2A.Visible = fnT3A.Visible = fnT4A.Visible  = true;
@@ -294,7 +294,7 @@ namespace TTR02U_21
                 fnN1.Visible = fnN2.Visible = true;
 
             }
-            if(conB == 1)
+            if(conB == (int)Cont.CNT_OT)
             {
                 // Температуры и давление
                 lbTsB.Visible = fnTsB.Visible = fnT5B.Visible = fnT2B.Visible = fnT3B.Visible = fnT6B.Visible = true;
@@ -319,7 +319,7 @@ namespace TTR02U_21
                 fnN3.Visible = fnN4.Visible = true;
 
             }
-            if(conB == 2)
+            if(conB == (int)Cont.CNT_GV)
             {
                 // Температуры и давление
                 lbTsB.Visible = fnTsB.Visible = fnT5B.Visible = fnT2B.Visible = fnT3B.Visible = fnT6B.Visible = true;
@@ -348,7 +348,7 @@ namespace TTR02U_21
             }
             // Type 4 hides all circuit B temperatures and the control indicators except the
             // circuit switch, and shows the make-up enable signal and only the first valve.
-            if(conB == 4)
+            if(conB == (int)Cont.CNT_PP)
             {
                 // Температуры
                 lbTsB.Visible = fnTsB.Visible = fnT5B.Visible = fnT2B.Visible = fnT3B.Visible = fnT6B.Visible = false;
@@ -376,7 +376,7 @@ namespace TTR02U_21
             }
             // Type 5 shows pumps and their faults but no valves, circuit switch or temperatures
             // for circuit B.
-            if(conB == 5)
+            if(conB == (int)Cont.CNT_PN)
             {
                 // Температуры
                 lbTsB.Visible = fnTsB.Visible = fnT5B.Visible = fnT2B.Visible = fnT3B.Visible = fnT6B.Visible = false;
@@ -509,26 +509,26 @@ namespace TTR02U_21
             }
         }
 
-        private void UpdateTset(DataRow row, int? Tset, string rstr, int conf)
+        private void UpdateTset(DataRow row, int? Tset, string colName, int conf)
         {
             if (Tset.HasValue)
             {
                 int iTs = Tset.Value;
-                row[rstr] = iTs;
-                Label tms = (rstr == "TstA") ? lbTsA : lbTsB;
+                row[colName] = iTs;
+                Label lbTs = (colName == "TstA") ? lbTsA : lbTsB;
                 // A set point of zero or below is shown as "ВЫКЛ" only when the circuit's nibble
                 // is 2; otherwise it is formatted as a temperature, sentinels included.
-                tms.Text = iTs <= 0 && conf == 2 ? "ВЫКЛ" : TermToString(iTs);
+                lbTs.Text = iTs <= 0 && conf == (int)Cont.CNT_GV ? "ВЫКЛ" : TermToString(iTs);
             }
         }
 
-        private void UpdateTinp(DataRow row, int? Tinp, string rstr)
+        private void UpdateTinp(DataRow row, int? Tinp, string colName)
         {
             if (Tinp.HasValue)
             {
                 int iT = Tinp.Value;
-                row[rstr] = iT;
-                switch (rstr)
+                row[colName] = iT;
+                switch (colName)
                 {
                     case "Tin1":
                         lbT1A.Text = TermToString(iT);
@@ -577,11 +577,11 @@ namespace TTR02U_21
             }
         }
 
-        private void UpdateOutp(DataRow row, int? utp)
+        private void UpdateOutp(DataRow row, int? outp)
         {
-            if (utp.HasValue)
+            if (outp.HasValue)
             {
-                int Op = utp.Value;
+                int Op = outp.Value;
                 row["Outp"] = Op;
 
                 // Задаться цветами у выходов - если в данный момент они включены или отключены
@@ -597,13 +597,13 @@ namespace TTR02U_21
             }
         }
 
-        private void UpdatePinp(DataRow row, int? Pinp, string rstr)
+        private void UpdatePinp(DataRow row, int? Pinp, string colName)
         {
             if (Pinp.HasValue)
             {
                 int Pi = Pinp.Value;
-                row[rstr] = Pi;
-                switch (rstr)
+                row[colName] = Pi;
+                switch (colName)
                 {
                     case "Pin1":
                         lbP1A.Text = PresToString(Pi);
@@ -616,34 +616,34 @@ namespace TTR02U_21
             }
         }
 
-        private void UpdatePmpn(DataRow row, int? Pmpn, string rstr)
+        private void UpdatePmpn(DataRow row, int? Pmpn, string colName)
         {
             if (Pmpn.HasValue)
             {
                 int Pm = Pmpn.Value;
-                row[rstr] = Pm;
-                Label mps = null;
-                switch (rstr)
+                row[colName] = Pm;
+                Label lbN = null;
+                switch (colName)
                 {
                     case "Pmp1":
-                        mps = lbN1;
+                        lbN = lbN1;
                         break;
 
                     case "Pmp2":
-                        mps = lbN2;
+                        lbN = lbN2;
                         break;
 
                     case "Pmp3":
-                        mps = lbN3;
+                        lbN = lbN3;
                         break;
 
                     case "Pmp4":
-                        mps = lbN4;
+                        lbN = lbN4;
                         break;
                 }
-                // mps stays null for a column name other than Pmp1..Pmp4, so this line throws;
+                // lbN stays null for a column name other than Pmp1..Pmp4, so this line throws;
                 // callers pass only those four names.
-                mps.Text = PmpnToString(Pm);
+                lbN.Text = PmpnToString(Pm);
             }
         }
         #endregion

@@ -66,14 +66,14 @@ namespace TTR02U_21
 
 			DataRow dest = ClearData();
 			// The source table must have at least one row; only row 0 is read.
-			DataRow sour = table.Rows[0];
+			DataRow src = table.Rows[0];
 
-			UpdateEdit(dest, sour["Edit"] as int?);
-			UpdateVers(dest, sour["Vers"] as string);
-			UpdateNumb(dest, sour["Numb"] as string);
-			UpdateText(dest, sour["Text"] as string);
+			UpdateEdit(dest, src["Edit"] as int?);
+			UpdateVers(dest, src["Vers"] as string);
+			UpdateNumb(dest, src["Numb"] as string);
+			UpdateText(dest, src["Text"] as string);
 
-			ctrlTime.UpdateView(dest, sour["Time"] as string, sour["Hash"] as int?);
+			ctrlTime.UpdateView(dest, src["Time"] as string, src["Hash"] as int?);
 		}
 
 
@@ -87,7 +87,7 @@ namespace TTR02U_21
 			{
 				// Only the low bit of byte 3 is passed as the hash argument.
 				ctrlTime.UpdateView(dest, TimeCtrl.FromBytes(bytes), 1 & bytes[3]);
-				UpdateEdit(dest, (int)BELE.be2u16(bytes, 8));
+				UpdateEdit(dest, BELE.be2u16(bytes, 8));
 				// Field layout: Edit at offset 8, Numb at 10..15, Text at 16..95 and Vers at
 				// 96..127. Together they fill NBYTES = 128.
 				UpdateVers(dest, BytesToString(bytes, 96, 32));
@@ -109,8 +109,7 @@ namespace TTR02U_21
 		{
 			if (Edit != null)
 			{
-				int edit = (int)Edit;
-				row["Edit"] = edit;
+				row["Edit"] = Edit.Value;
 			}
 		}
 		private void UpdateVers(DataRow row, string str)
@@ -156,12 +155,12 @@ namespace TTR02U_21
 
 		private void change_Click(object sender, EventArgs e)
 		{
-			int i = ChangeTag;
-			switch (i)
+			int tag = ChangeTag;
+			switch (tag)
 			{
-				// 0x9D75 is 40309, the Tag set on lbText. Labels without a Tag give
+				// 40309 is the Tag set on lbText. Labels without a Tag give
 				// Convert.ToInt32(null) = 0, so the menu item does nothing for them.
-				case 0x9D75:
+				case 40309:
 					{
 						TextForm tf = new TextForm();
 						tf.UserText = dataTable.Rows[0]["Text"] as string;
@@ -173,7 +172,7 @@ namespace TTR02U_21
 							byte[] buf = new byte[80];
 							byte[] bytes = System.Text.Encoding.GetEncoding(1251).GetBytes(tf.UserText);
 							Array.Copy(bytes, buf, Math.Min(bytes.Length, buf.Length));
-							mainForm.WriteRegisters(i, buf);
+							mainForm.WriteRegisters(tag, buf);
 						}
 						tf.Dispose();
 						break;
@@ -209,9 +208,9 @@ namespace TTR02U_21
 
 		private void InitializeComponent()
 		{
-			System.Windows.Forms.Label lable3;
-			System.Windows.Forms.Label lable1;
-			System.Windows.Forms.Label lable6;
+			System.Windows.Forms.Label label3;
+			System.Windows.Forms.Label label1;
+			System.Windows.Forms.Label label6;
 			System.Windows.Forms.ToolStripMenuItem tsMenuItem;
 			this.components = new System.ComponentModel.Container();
 			this.lbText = new System.Windows.Forms.Label();
@@ -219,39 +218,39 @@ namespace TTR02U_21
 			this.lbVers = new System.Windows.Forms.Label();
 			this.context = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.ctrlTime = new TTR02U_21.TimeCtrl();
-			lable3 = new System.Windows.Forms.Label();
-			lable1 = new System.Windows.Forms.Label();
-			lable6 = new System.Windows.Forms.Label();
+			label3 = new System.Windows.Forms.Label();
+			label1 = new System.Windows.Forms.Label();
+			label6 = new System.Windows.Forms.Label();
 			tsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.context.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// label3
 			// 
-			lable3.AutoSize = true;
-			lable3.Location = new System.Drawing.Point(4, 104);
-			lable3.Name = "label3";
-			lable3.Size = new System.Drawing.Size(37, 13);
-			lable3.TabIndex = 26;
-			lable3.Text = "Текст";
+			label3.AutoSize = true;
+			label3.Location = new System.Drawing.Point(4, 104);
+			label3.Name = "label3";
+			label3.Size = new System.Drawing.Size(37, 13);
+			label3.TabIndex = 26;
+			label3.Text = "Текст";
 			// 
 			// label1
 			// 
-			lable1.AutoSize = true;
-			lable1.Location = new System.Drawing.Point(163, 52);
-			lable1.Name = "label1";
-			lable1.Size = new System.Drawing.Size(97, 13);
-			lable1.TabIndex = 25;
-			lable1.Text = "Заводской номер";
+			label1.AutoSize = true;
+			label1.Location = new System.Drawing.Point(163, 52);
+			label1.Name = "label1";
+			label1.Size = new System.Drawing.Size(97, 13);
+			label1.TabIndex = 25;
+			label1.Text = "Заводской номер";
 			// 
 			// label6
 			// 
-			lable6.AutoSize = true;
-			lable6.Location = new System.Drawing.Point(6, 4);
-			lable6.Name = "label6";
-			lable6.Size = new System.Drawing.Size(63, 13);
-			lable6.TabIndex = 22;
-			lable6.Text = "Версия ПО";
+			label6.AutoSize = true;
+			label6.Location = new System.Drawing.Point(6, 4);
+			label6.Name = "label6";
+			label6.Size = new System.Drawing.Size(63, 13);
+			label6.TabIndex = 22;
+			label6.Text = "Версия ПО";
 			// 
 			// tsMenuItem
 			// 
@@ -326,11 +325,11 @@ namespace TTR02U_21
 			this.BackColor = System.Drawing.Color.LightGray;
 			this.ContextMenuStrip = this.context;
 			this.Controls.Add(this.ctrlTime);
-			this.Controls.Add(lable3);
-			this.Controls.Add(lable1);
+			this.Controls.Add(label3);
+			this.Controls.Add(label1);
 			this.Controls.Add(this.lbText);
 			this.Controls.Add(this.lbNumb);
-			this.Controls.Add(lable6);
+			this.Controls.Add(label6);
 			this.Controls.Add(this.lbVers);
 			this.ForeColor = System.Drawing.Color.Black;
 			this.Name = "InfoCtrl";
