@@ -123,7 +123,7 @@ namespace TTR02U_21
 			// then stays null, and lbConf and the front panel keep what they showed before.
 			if( NotError )
 			{
-				this.ctrlTime.UpdateView( row, TimeCtrl.FromBytes( bytes ), (int)( bytes[3] & 0x01 ) );
+				this.ctrlTime.UpdateView( row, TimeCtrl.FromBytes( bytes ), bytes[3] & 0x01 );
 				//----------
 				for( int i = 3; i < 94; i++ )
 				{
@@ -132,7 +132,7 @@ namespace TTR02U_21
 					// bytes 186 and 187, so the buffer needs at least 188 bytes. Conf is not part
 					// of this loop: it is read unsigned from bytes 4 and 5 and stored by
 					// UpdateView.
-					row[ i ] = (int)BELE.be2i16( bytes, i << 1 );
+					row[ i ] = BELE.be2i16( bytes, i << 1 );
 				}
 				//---------
 				UpdateView( row, BELE.be2u16( bytes, 4 ) );
@@ -144,24 +144,21 @@ namespace TTR02U_21
 			// Same order as From_Bytes: clear the labels, reset to one empty row, then fill.
 			this.ClearView();
 			//----------
-			DataRow row0 = this.ClearData();
+			DataRow row = this.ClearData();
 			// The source must have at least one row, otherwise Rows[0] throws. Only the first row
 			// is used.
-			DataRow row1 = table.Rows[ 0 ];
+			DataRow src = table.Rows[ 0 ];
 			// Because of the as-cast, a DBNull Hash becomes null here instead of throwing.
-			this.ctrlTime.UpdateView( row0, row1[ "Time" ] as string, row1[ "Hash" ] as int? );
+			this.ctrlTime.UpdateView( row, src[ "Time" ] as string, src[ "Hash" ] as int? );
 			//----------
 			for( int i = 3; i < 94; i++ )
 			{
 				// Copied by position, not by name, so the source table must have the same column
 				// order as the one built in Init_Data.
-				row0[ i ] = row1[ i ];
+				row[ i ] = src[ i ];
 			}
 			// A missing or DBNull Conf falls back to 0, which shows the off panel.
-			int? x1 = row1[ "Conf" ] as int?;
-			int y1 = 0;
-			if( x1.HasValue ) y1 = x1.Value;
-			this.UpdateView( row0, y1 );
+			this.UpdateView( row, ( src[ "Conf" ] as int? ) ?? 0 );
 		}
 		//-------------------------------------
 		private void UpdateView( DataRow row, int conf )
@@ -375,7 +372,7 @@ namespace TTR02U_21
 				this.l4Typp.Text = TyppToString( x1.Value );
 				// Shown only when Typp equals 3. The Pppp and Pdif texts below are still filled
 				// while the controls are hidden.
-				this.l4Pppp.Visible = this.f4Pppp.Visible = this.l4Pdif.Visible = this.f4Pdif.Visible = x1.GetValueOrDefault() == 3 && x1.HasValue;
+				this.l4Pppp.Visible = this.f4Pppp.Visible = this.l4Pdif.Visible = this.f4Pdif.Visible = x1.Value == 3;
 			}
 			//------------------
 			x1 = row[ "Pppp" ] as int?; if( x1.HasValue ) this.l4Pppp.Text = PresToString( x1.Value );

@@ -245,7 +245,7 @@ namespace TTR02U_21
     /// </summary>
     private MainForm mainForm;
     /// <summary>
-    /// Per the panel's purpose, the displayed settings come from this table. It is null until
+    /// The displayed settings come from this table. It is null until
     /// assigned, so any code reading it before then must allow for that.
     /// </summary>
     private System.Data.DataTable dataTable;

@@ -218,7 +218,7 @@ namespace TTR02U_21
             this.Stp = 1;
             // Upper limit for the pressure registers, taken from the pressure sensor of base
             // "SETA" (sensor 1) or of any other base (sensor 2), divided by 10.
-            int num = form.Sens.PresSens(name == "SETA" ? 1 : 2) / 10;
+            int presMax = form.Sens.PresSens(name == "SETA" ? 1 : 2) / 10;
             StringBuilder stringBuilder = new StringBuilder();
             switch (reg)
             {
@@ -227,12 +227,12 @@ namespace TTR02U_21
                     // Configuration 4 allows only two circuit modes (0 and 1); all others allow
                     // four (0 to 3).
                     this.Max = ((con == 4) ? 1 : 3);
-                    stringBuilder.AppendFormat("Режим контура", new object[0]);
+                    stringBuilder.Append("Режим контура");
                     break;
                 case 41105:
                     this.Min = 2;
                     this.Max = 20;
-                    stringBuilder.AppendFormat("Коэффициент управления, сек/°С", new object[0]);
+                    stringBuilder.Append("Коэффициент управления, сек/°С");
                     break;
                 case 41107:
                     stringBuilder.Append("Период управления, ");
@@ -448,12 +448,12 @@ namespace TTR02U_21
                     this.Min = 10;
                     // The pressure maximum comes from the sensor range read above, so it changes
                     // with the sensor that is fitted.
-                    this.Max = num;
+                    this.Max = presMax;
                     break;
                 case 41160:
                     stringBuilder.Append("Дифференциал, МПа");
                     this.Min = 1;
-                    this.Max = num;
+                    this.Max = presMax;
                     break;
                 case 41161:
                     stringBuilder.Append("Задержка включения насоса, сек");
@@ -470,7 +470,7 @@ namespace TTR02U_21
                     stringBuilder.Append((reg == 41165) ? "Нижний" : "Верхний");
                     stringBuilder.Append(" порог аварии по давлению, МПа");
                     this.Min = 0;
-                    this.Max = num;
+                    this.Max = presMax;
                     break;
                 case 41167:
                 case 41168:
@@ -505,10 +505,10 @@ namespace TTR02U_21
                         // becomes 7: the day is WeekDay[7/4+1] = WeekDay[2], bit 0 = 1 gives
                         // "НИЖЕ", and bit 1 = 1 gives switch number 2.
                         reg -= 41167;
-                        string arg = CurrCtrl.WeekDay[reg / 4 + 1];
-                        string arg2 = ((reg % 4 & 1) == 0) ? "НОРМ" : "НИЖЕ";
-                        int num2 = ((reg % 4 & 2) == 0) ? 1 : 2;
-                        stringBuilder.AppendFormat("Время переключения\r\nна режим\r\nв {0} {1} {2}", arg, arg2, num2);
+                        string day = CurrCtrl.WeekDay[reg / 4 + 1];
+                        string mode = ((reg % 4 & 1) == 0) ? "НОРМ" : "НИЖЕ";
+                        int nr = ((reg % 4 & 2) == 0) ? 1 : 2;
+                        stringBuilder.AppendFormat("Время переключения\r\nна режим\r\nв {0} {1} {2}", day, mode, nr);
                         this.Min = 0;
                         this.Max = 6144;
                         // Values are stepped in units of 256, so 0 to 6144 covers 24 steps.
@@ -557,9 +557,9 @@ namespace TTR02U_21
         /// </summary>
         public static int DefaultValue(int reg, int conf)
         {
-            int[] array = DefaultTable(conf);
+            int[] table = DefaultTable(conf);
             reg -= 41101;
-            return array[reg];
+            return table[reg];
         }
 
         /// <summary>
@@ -568,23 +568,21 @@ namespace TTR02U_21
         /// </summary>
         internal static byte[] DefaultBytes(int conf, int syst)
         {
-            int[] array = DefaultTable(conf);
-            int i = SettCtrl.NBYTES;
-            byte[] array2 = new byte[i];
-            i /= 2;
-            for (int j = 0; j < i; j++)
+            int[] table = DefaultTable(conf);
+            byte[] bytes = new byte[SettCtrl.NBYTES];
+            for (int j = 0; j < SettCtrl.NBYTES / 2; j++)
             {
-                int num = array[j];
-                array2[2 * j] = (byte)(num >> 8);
-                array2[2 * j + 1] = (byte)(num & 255);
+                int word = table[j];
+                bytes[2 * j] = (byte)(word >> 8);
+                bytes[2 * j + 1] = (byte)(word & 255);
             }
             // For system 11 the low byte of the 17th word (index 16) is overwritten with 6, and
             // its high byte is left as it is.
             if (syst == 11)
             {
-                array2[33] = 6;
+                bytes[33] = 6;
             }
-            return array2;
+            return bytes;
         }
 
 
@@ -599,56 +597,56 @@ namespace TTR02U_21
         {
             int min = this.Min;
             int max = this.Max;
-            int num = this.Val - this.Stp;
+            int val = this.Val - this.Stp;
             switch (this.Reg)
             {
                 case 41110:
                 case 41113:
                 case 41114:
-                    if (num < min)
+                    if (val < min)
                     {
                         // Only configuration 2 allows the -64 value here; other configurations
                         // clamp to Min.
-                        num = this.Con == 2 ? -64 : min;
+                        val = this.Con == 2 ? -64 : min;
                     }
                     break;
                 case 41115:
                 case 41116:
                 case 41147:
                 case 41149:
-                    if (num < min)
+                    if (val < min)
                     {
-                        num = -64;
+                        val = -64;
                     }
                     break;
                 case 41154:
                 case 41165:
                 case 41166:
-                    if (num < min)
+                    if (val < min)
                     {
-                        num = 0;
+                        val = 0;
                     }
                     break;
                 case 41155:
                     // 41155 can hold 255, above Max, so stepping down from it first clamps back to
                     // Max.
-                    if (num > max)
+                    if (val > max)
                     {
-                        num = max;
+                        val = max;
                     }
-                    else if (num < min)
+                    else if (val < min)
                     {
-                        num = min;
+                        val = min;
                     }
                     break;
                 default:
-                    if (num < min)
+                    if (val < min)
                     {
-                        num = min;
+                        val = min;
                     }
                     break;
             }
-            this.Val = num;
+            this.Val = val;
         }
 
         /// <summary>
@@ -659,7 +657,7 @@ namespace TTR02U_21
         {
             int min = this.Min;
             int max = this.Max;
-            int num = this.Val + this.Stp;
+            int val = this.Val + this.Stp;
             switch (this.Reg)
             {
                 case 41110:
@@ -667,13 +665,13 @@ namespace TTR02U_21
                 case 41114:
                     // With configuration 2 a value of -64 plus one is still below Min, so it is
                     // raised to Min.
-                    if (this.Con == 2 && num < min)
+                    if (this.Con == 2 && val < min)
                     {
-                        num = min;
+                        val = min;
                     }
-                    else if (num > max)
+                    else if (val > max)
                     {
-                        num = max;
+                        val = max;
                     }
                     break;
                 case 41115:
@@ -683,31 +681,31 @@ namespace TTR02U_21
                 case 41154:
                 case 41165:
                 case 41166:
-                    if (num < min)
+                    if (val < min)
                     {
-                        num = min;
+                        val = min;
                     }
-                    else if (num > max)
+                    else if (val > max)
                     {
-                        num = max;
+                        val = max;
                     }
                     break;
                 case 41155:
-                    if (num > max)
+                    if (val > max)
                     {
                         // Going past Max on 41155 jumps to 255, the same value DefTable0 uses for
                         // this register's default.
-                        num = 255;
+                        val = 255;
                     }
                     break;
                 default:
-                    if (num > max)
+                    if (val > max)
                     {
-                        num = max;
+                        val = max;
                     }
                     break;
             }
-            this.Val = num;
+            this.Val = val;
         }
 
 
