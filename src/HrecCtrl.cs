@@ -572,7 +572,7 @@ namespace TTR02U_21
 
 
 			DataGridViewRow grow = new DataGridViewRow();
-			grow.CreateCells(gridView, (object[])sdata) ;
+			grow.CreateCells(gridView, sdata) ;
 			gridView.Rows.Add(grow);
 			// Scroll so the row just added is visible.
 			gridView.FirstDisplayedCell = gridView.Rows[gridView.Rows.Count - 1].Cells[0] ;
@@ -588,7 +588,7 @@ namespace TTR02U_21
 			if (pobuf[NHREC - 1] == 0)  	// запись достоверна
 			{
 				// The first four bytes hold the packed date in the layout TimeToString reads.
-				int dat = (int) BELE.be2i32(pobuf, 0);
+				int dat = BELE.be2i32(pobuf, 0);
 				if (DT == 0)
 				{
 					DT = dat ;
@@ -799,21 +799,21 @@ namespace TTR02U_21
 		}
 
 		// Перевести дискретных выходов в строку
-		static public string OutpToString(int dinp)
+		static public string OutpToString(int outp)
 		{
 			StringBuilder sb = new StringBuilder(32) ;
 			// The high nibble is listed first as H1-H4, then the low nibble as K1-K4; 0x31 gives
 			// "H1 H2 K1 ".
 			for (int i = 4; i < 8; i++)
 			{
-				if ((dinp & (1 << i)) != 0)
+				if ((outp & (1 << i)) != 0)
 				{
 					sb.AppendFormat("H{0} ", i - 3);
 				}
 			}
 			for (int i = 0; i < 4; i++)
 			{
-				if ((dinp & (1 << i)) != 0)
+				if ((outp & (1 << i)) != 0)
 				{
 					sb.AppendFormat("K{0} ", i + 1);
 				}
@@ -850,9 +850,9 @@ namespace TTR02U_21
 					for (int i = 0; i < count; i++)
 					{
 						DataRow row = dataTable.Rows[i];
-						int num = (int) row["Date"];
-						num &= ~0x7FF ;
-						if (num >= datFrom && num <= datTo)
+						int dat = (int) row["Date"];
+						dat &= ~0x7FF ;
+						if (dat >= datFrom && dat <= datTo)
 						{
 							DataRow arow = trange.NewRow();
 							arow["Date"] = row["Date"];
@@ -907,9 +907,9 @@ namespace TTR02U_21
 				excel.SetValue(sheet, "B2", "Таблица данных почасового архива TTR-02A № "+Numb) ;
 				excel.SetValue(sheet, "A4", "Запись");
 				excel.SetValue(sheet, "B4", "Время") ;
-				excel.SetWidth(sheet, "B:B", (object) 20) ;
+				excel.SetWidth(sheet, "B:B", 20) ;
 				excel.SetValue(sheet, "C4", "Режимы А") ;
-				excel.SetWidth(sheet, "C:C", (object) 20) ;
+				excel.SetWidth(sheet, "C:C", 20) ;
 				excel.SetValue(sheet, "D4", "P1, МПа") ;
 				excel.SetValue(sheet, "E4", "TAзд, °C") ;
 				excel.SetValue(sheet, "F4", "T1ср, °C") ;
@@ -917,7 +917,7 @@ namespace TTR02U_21
 				excel.SetValue(sheet, "H4", "T3ср, °C") ;
 				excel.SetValue(sheet, "I4", "T4ср, °C") ;
 				excel.SetValue(sheet, "J4", "Режимы B") ;
-				excel.SetWidth(sheet, "J:J", (object) 20) ;
+				excel.SetWidth(sheet, "J:J", 20) ;
 				excel.SetValue(sheet, "K4", "P2, МПа") ;
 				excel.SetValue(sheet, "L4", "TBзд, °C") ;
 				excel.SetValue(sheet, "M4", "T5ср, °C") ;
@@ -937,7 +937,7 @@ namespace TTR02U_21
 				{
 					// Here the record number is padded to three digits, while the grid uses four.
 					excel.SetValue(sheet, "A" + ir.ToString("D2"), string.Format("{0:D3}",(int) row["Nrec"] + 1));
-					excel.SetValue(sheet, "B" + ir.ToString("D2"), (object) TimeCtrl.DateTimeFromInt((int) row["Date"]));
+					excel.SetValue(sheet, "B" + ir.ToString("D2"), TimeCtrl.DateTimeFromInt((int) row["Date"]));
 					excel.SetValue(sheet, "C" + ir.ToString("D2"), 
 							ModsToString((int) row["ModA"], (int) row["Conf"] >> 4));
 					excel.SetValue(sheet, "D" + ir.ToString("D2"), PresToString((int) row["P1av"]));

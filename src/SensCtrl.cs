@@ -349,7 +349,7 @@ namespace TTR02U_21
                 case 1: text = "ЭКМ"; break;
                 case 2: text = "P2"; break;
             }
-            return text.ToString();
+            return text;
         }
 
         public static string NinpToString(int d)

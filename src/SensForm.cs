@@ -150,11 +150,11 @@ namespace TTR02U_21
                 Val = Val & ~(1 << Bit);
                 return;
             }
-            int num = Val - 1;
-            num -= Mod(num, Stp);
-            if (num < Min) num = Min;
-            if (num > Max) num = Max;
-            Val = num;
+            int val = Val - 1;
+            val -= Mod(val, Stp);
+            if (val < Min) val = Min;
+            if (val > Max) val = Max;
+            Val = val;
         }
 
         /// <summary>
@@ -168,11 +168,11 @@ namespace TTR02U_21
                 Val = Val | (1 << Bit);
                 return;
             }
-            int num = Val + Stp;
-            num -= Mod(num, Stp);
-            if (num < Min) num = Min;
-            if (num > Max) num = Max;
-            Val = num;
+            int val = Val + Stp;
+            val -= Mod(val, Stp);
+            if (val < Min) val = Min;
+            if (val > Max) val = Max;
+            Val = val;
         }
 
         /// <summary>
