@@ -138,11 +138,11 @@ namespace TTR02U_21
                 if (PrintRow < 10000)
                 {
                     float xwtimet = 118.11f;
-                    float xwkwrt = 47.244f;
-                    float xwhvst = 47.244f;
-                    float xwfvst = 47.244f;
-                    float xwkwrc = 47.244f;
-                    float xwt5t6 = 47.244f;
+                    float xwtatb = 47.244f;
+                    float xwt1t5 = 47.244f;
+                    float xwt2 = 47.244f;
+                    float xwt3 = 47.244f;
+                    float xwt4t6 = 47.244f;
                     float wprt1t3 = 59.055f;
                     float wprt2t4 = 59.055f;
 
@@ -150,11 +150,11 @@ namespace TTR02U_21
                     // columns.
                     float diffwidth = rf.Width - (
                                                     xwtimet +
-                                                    xwkwrt +
-                                                    xwhvst +
-                                                    xwfvst +
-                                                    xwkwrc +
-                                                    xwt5t6 +
+                                                    xwtatb +
+                                                    xwt1t5 +
+                                                    xwt2 +
+                                                    xwt3 +
+                                                    xwt4t6 +
                                                     wprt1t3 +
                                                     wprt2t4
                                                  );
@@ -182,36 +182,36 @@ namespace TTR02U_21
                     // B for the column names and field names.
                     sb.AppendFormat("T{0}, °C", Contour[0]);
                     g.DrawString(sb.ToString(), font8, brush,
-                        new RectangleF(rf.X + TempWidth, rf.Y, xwkwrt, size.Height * 2), sf);
-                    TempWidth += xwkwrt;
+                        new RectangleF(rf.X + TempWidth, rf.Y, xwtatb, size.Height * 2), sf);
+                    TempWidth += xwtatb;
 
                     g.DrawLine(pen, rf.X + TempWidth, rf.Y, rf.X + TempWidth, rf.Y + size.Height * 2);
                     sb.Length = 0;
                     sb.AppendFormat("T{0}, °C", Contour[0] == 'A' ? '1' : '5');
                     g.DrawString(sb.ToString(), font8, brush,
-                         new RectangleF(rf.X + TempWidth, rf.Y, xwhvst, size.Height * 2), sf);
-                    TempWidth += xwhvst;
+                         new RectangleF(rf.X + TempWidth, rf.Y, xwt1t5, size.Height * 2), sf);
+                    TempWidth += xwt1t5;
 
                     g.DrawLine(pen, rf.X + TempWidth, rf.Y, rf.X + TempWidth, rf.Y + size.Height * 2);
                     sb.Length = 0;
                     sb.Append("T2, °C");
                     g.DrawString(sb.ToString(), font8, brush,
-                         new RectangleF(rf.X + TempWidth, rf.Y, xwfvst, size.Height * 2), sf);
-                    TempWidth += xwfvst;
+                         new RectangleF(rf.X + TempWidth, rf.Y, xwt2, size.Height * 2), sf);
+                    TempWidth += xwt2;
 
                     g.DrawLine(pen, rf.X + TempWidth, rf.Y, rf.X + TempWidth, rf.Y + size.Height * 2);
                     sb.Length = 0;
                     sb.Append("T3, °C");
                     g.DrawString(sb.ToString(), font8, brush,
-                         new RectangleF(rf.X + TempWidth, rf.Y, xwkwrc, size.Height * 2), sf);
-                    TempWidth += xwkwrc;
+                         new RectangleF(rf.X + TempWidth, rf.Y, xwt3, size.Height * 2), sf);
+                    TempWidth += xwt3;
 
                     g.DrawLine(pen, rf.X + TempWidth, rf.Y, rf.X + TempWidth, rf.Y + size.Height * 2);
                     sb.Length = 0;
                     sb.AppendFormat("T{0}, °C", Contour[0] == 'A' ? '4' : '6');
                     g.DrawString(sb.ToString(), font8, brush,
-                         new RectangleF(rf.X + TempWidth, rf.Y, xwt5t6, size.Height * 2), sf);
-                    TempWidth += xwt5t6;
+                         new RectangleF(rf.X + TempWidth, rf.Y, xwt4t6, size.Height * 2), sf);
+                    TempWidth += xwt4t6;
 
                     g.DrawLine(pen, rf.X + TempWidth, rf.Y, rf.X + TempWidth, rf.Y + size.Height * 2);
                     sb.Length = 0;
@@ -267,32 +267,32 @@ namespace TTR02U_21
                         sb.Length = 0;
                         sb.Append(HrecCtrl.TmprToString((int)dataRow[Contour[0] == 'A' ? "TAav" : "TBav"]));
                         g.DrawString(sb.ToString(), font8, brush,
-                            new RectangleF(rf.X + TempWidth, rf.Y, xwkwrt, size.Height), sf);
-                        TempWidth += xwkwrt;
+                            new RectangleF(rf.X + TempWidth, rf.Y, xwtatb, size.Height), sf);
+                        TempWidth += xwtatb;
 
                         sb.Length = 0;
                         sb.Append(HrecCtrl.TmprToString((int)dataRow[Contour[0] == 'A' ? "T1av" : "T5av"]));
                         g.DrawString(sb.ToString(), font8, brush,
-                             new RectangleF(rf.X + TempWidth, rf.Y, xwhvst, size.Height), sf);
-                        TempWidth += xwhvst;
+                             new RectangleF(rf.X + TempWidth, rf.Y, xwt1t5, size.Height), sf);
+                        TempWidth += xwt1t5;
 
                         sb.Length = 0;
                         sb.Append(HrecCtrl.TmprToString((int)dataRow["T2av"]));
                         g.DrawString(sb.ToString(), font8, brush,
-                             new RectangleF(rf.X + TempWidth, rf.Y, xwfvst, size.Height), sf);
-                        TempWidth += xwfvst;
+                             new RectangleF(rf.X + TempWidth, rf.Y, xwt2, size.Height), sf);
+                        TempWidth += xwt2;
 
                         sb.Length = 0;
                         sb.Append(HrecCtrl.TmprToString((int)dataRow["T3av"]));
                         g.DrawString(sb.ToString(), font8, brush,
-                            new RectangleF(rf.X + TempWidth, rf.Y, xwkwrc, size.Height), sf);
-                        TempWidth += xwkwrc;
+                            new RectangleF(rf.X + TempWidth, rf.Y, xwt3, size.Height), sf);
+                        TempWidth += xwt3;
 
                         sb.Length = 0;
                         sb.Append(HrecCtrl.TmprToString((int)dataRow[Contour[0] == 'A' ? "T4av" : "T6av"]));
                         g.DrawString(sb.ToString(), font8, brush,
-                             new RectangleF(rf.X + TempWidth, rf.Y, xwt5t6, size.Height), sf);
-                        TempWidth += xwt5t6;
+                             new RectangleF(rf.X + TempWidth, rf.Y, xwt4t6, size.Height), sf);
+                        TempWidth += xwt4t6;
 
                         sb.Length = 0;
                         sb.Append(HrecCtrl.PumpToString((int)dataRow[Contour[0] == 'A' ? "Pmp1" : "Pmp3"]));
@@ -524,31 +524,31 @@ namespace TTR02U_21
                 }
             }
 
-            int dt = maxt - mint;
-            int base10 = 10;
+            int spread = maxt - mint;
+            int tick = 10;
 
             // The margin and tick step grow with the spread. For example, readings from 18 to 40
             // give a spread of 22 and a step of 2, so the axis runs from 16 to 42.
-            if (dt <= 10)
+            if (spread <= 10)
             {
-                base10 = 1;
+                tick = 1;
             }
-            else if (dt <= 30)
+            else if (spread <= 30)
             {
-                base10 = 2;
+                tick = 2;
             }
-            else if (dt <= 50)
+            else if (spread <= 50)
             {
-                base10 = 5;
+                tick = 5;
             }
             else
             {
-                base10 = 10;
+                tick = 10;
             }
 
-            YMax = maxt + base10;
-            YMin = mint - base10;
-            YTick = base10;
+            YMax = maxt + tick;
+            YMin = mint - tick;
+            YTick = tick;
         }
 
         private RectangleF PrintPA = new RectangleF();
@@ -595,17 +595,17 @@ namespace TTR02U_21
         private void PrintLines(Graphics g)
         {
 
-            using (Pen redp = new Pen(Color.Black, 1.0f))
+            using (Pen blackp = new Pen(Color.Black, 1.0f))
             using (Pen bluep = new Pen(Color.Blue, 1.0f))
-            using (Pen startp = new Pen(Color.Green, 1.0f))
-            using (Pen cvp = new Pen(Color.Tomato, 1.0f))
-            using (Pen cop = new Pen(Color.Orange, 1.0f))
+            using (Pen greenp = new Pen(Color.Green, 1.0f))
+            using (Pen tomatop = new Pen(Color.Tomato, 1.0f))
+            using (Pen orangep = new Pen(Color.Orange, 1.0f))
             {
-                redp.StartCap = redp.EndCap = System.Drawing.Drawing2D.LineCap.NoAnchor;
+                blackp.StartCap = blackp.EndCap = System.Drawing.Drawing2D.LineCap.NoAnchor;
                 bluep.StartCap = bluep.EndCap = System.Drawing.Drawing2D.LineCap.Square;
-                startp.StartCap = startp.EndCap = System.Drawing.Drawing2D.LineCap.Round;
-                cvp.StartCap = cvp.EndCap = System.Drawing.Drawing2D.LineCap.DiamondAnchor;
-                cop.StartCap = cop.EndCap = System.Drawing.Drawing2D.LineCap.Triangle;
+                greenp.StartCap = greenp.EndCap = System.Drawing.Drawing2D.LineCap.Round;
+                tomatop.StartCap = tomatop.EndCap = System.Drawing.Drawing2D.LineCap.DiamondAnchor;
+                orangep.StartCap = orangep.EndCap = System.Drawing.Drawing2D.LineCap.Triangle;
 
                 int[] prev = new int[5];
                 for (int tn = 0; tn < 5; tn++)
@@ -628,11 +628,11 @@ namespace TTR02U_21
                             Pen pen = Pens.Black;
                             switch (tn)
                             {
-                                case 0: pen = redp; break;
+                                case 0: pen = blackp; break;
                                 case 1: pen = bluep; break;
-                                case 2: pen = startp; break;
-                                case 3: pen = cvp; break;
-                                case 4: pen = cop; break;
+                                case 2: pen = greenp; break;
+                                case 3: pen = tomatop; break;
+                                case 4: pen = orangep; break;
                             }
 
                             if (prev[tn] > TERR)
@@ -817,7 +817,7 @@ namespace TTR02U_21
                 for (int tn = 0; tn < 5; tn++)
                 {
                     Pen pen = Pens.Black;
-                    Brush bush = Brushes.Black;
+                    Brush brush = Brushes.Black;
 
                     sb.Length = 0;
 
@@ -825,26 +825,26 @@ namespace TTR02U_21
                     {
                         switch (tn)
                         {
-                            case 0: sb.Append("TA"); pen = Pens.Black; bush = Brushes.Black; break;
-                            case 1: sb.Append("T1"); pen = Pens.Blue; bush = Brushes.Blue; break;
-                            case 2: sb.Append("T2"); pen = Pens.Green; bush = Brushes.Green; break;
-                            case 3: sb.Append("T3"); pen = Pens.Tomato; bush = Brushes.Tomato; break;
-                            case 4: sb.Append("T4"); pen = Pens.Orange; bush = Brushes.Orange; break;
+                            case 0: sb.Append("TA"); pen = Pens.Black; brush = Brushes.Black; break;
+                            case 1: sb.Append("T1"); pen = Pens.Blue; brush = Brushes.Blue; break;
+                            case 2: sb.Append("T2"); pen = Pens.Green; brush = Brushes.Green; break;
+                            case 3: sb.Append("T3"); pen = Pens.Tomato; brush = Brushes.Tomato; break;
+                            case 4: sb.Append("T4"); pen = Pens.Orange; brush = Brushes.Orange; break;
                         }
                     }
                     else
                     {
                         switch (tn)
                         {
-                            case 0: sb.Append("TB"); pen = Pens.Black; bush = Brushes.Black; break;
-                            case 1: sb.Append("T5"); pen = Pens.Blue; bush = Brushes.Blue; break;
-                            case 2: sb.Append("T2"); pen = Pens.Green; bush = Brushes.Green; break;
-                            case 3: sb.Append("T3"); pen = Pens.Tomato; bush = Brushes.Tomato; break;
-                            case 4: sb.Append("T6"); pen = Pens.Orange; bush = Brushes.Orange; break;
+                            case 0: sb.Append("TB"); pen = Pens.Black; brush = Brushes.Black; break;
+                            case 1: sb.Append("T5"); pen = Pens.Blue; brush = Brushes.Blue; break;
+                            case 2: sb.Append("T2"); pen = Pens.Green; brush = Brushes.Green; break;
+                            case 3: sb.Append("T3"); pen = Pens.Tomato; brush = Brushes.Tomato; break;
+                            case 4: sb.Append("T6"); pen = Pens.Orange; brush = Brushes.Orange; break;
                         }
                     }
 
-                    g.DrawString(sb.ToString(), dashf, bush, nx, ny);
+                    g.DrawString(sb.ToString(), dashf, brush, nx, ny);
 
                     g.DrawLine(pen,
                         nx + size.Width, ny + size.Height / 2,
