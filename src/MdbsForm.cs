@@ -15,21 +15,21 @@ namespace TTR02U_21
         /// </summary>
         private void MdbsForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            bool validate = true;
+            bool valid = true;
             if (DialogResult == DialogResult.Yes)
             {
                 // Every check runs without stopping at the first failure, so each label's
                 // valid/invalid icon is refreshed.
                 if (!Is_PortName_Valid(Get_Port()))
-                    validate = false;
+                    valid = false;
                 if (!Is_Speed_Valid(Get_Bode()))
-                    validate = false;
+                    valid = false;
                 if (!Is_Timeout_Valid(Get_Tout()))
-                    validate = false;
+                    valid = false;
                 if (!Is_Address_Valid(Get_Addr()))
-                    validate = false;
+                    valid = false;
             }
-            if (!validate)
+            if (!valid)
                 e.Cancel = true;
         }
 
